@@ -1,0 +1,4 @@
+using FennoDor.Models;
+namespace FennoDor.Presentation;
+
+public partial record SecondModel(Entity Entity);

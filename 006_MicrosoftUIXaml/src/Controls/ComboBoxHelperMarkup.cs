@@ -1,0 +1,45 @@
+namespace Microsoft.UI.Xaml.Controls;
+
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Uno.Extensions;
+using Uno.Extensions.Equality;
+using Uno.Extensions.Reactive;
+using Uno.Extensions.Reactive.Config;
+using Uno.Extensions.Reactive.Core;
+using Uno.Extensions.Reactive.Logging;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Windows.UI;
+using Uno.Extensions.Markup;
+using Uno.Extensions.Markup.Internals;
+
+/// <summary>
+/// A static class declaring extension methods to construct Microsoft.UI.Xaml.Controls.Primitives.ComboBoxHelper
+/// </summary>
+public static class ComboBoxHelperMarkup
+{
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static T ComboBoxHelper<T>(this T element, bool? keepInteriorCornersSquare = default) where T : DependencyObject
+	{
+		if (keepInteriorCornersSquare.HasValue)
+		{
+			element.SetValue(Microsoft.UI.Xaml.Controls.Primitives.ComboBoxHelper.KeepInteriorCornersSquareProperty, keepInteriorCornersSquare);
+		}
+		return element;
+	}
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static T ComboBoxHelper<T>(this T element, Action<ComboBoxHelperPropertyBuilder> configure) where T : DependencyObject
+	{
+		ComboBoxHelperPropertyBuilder builder = ComboBoxHelperPropertyBuilder.GetInstance(element);
+		configure(builder);
+		return element;
+	}
+}

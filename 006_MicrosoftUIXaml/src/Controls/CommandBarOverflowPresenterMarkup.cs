@@ -1,0 +1,54 @@
+using Uno.Extensions.Markup;
+using Uno.Extensions.Markup.Internals;
+using System;
+using System.CodeDom.Compiler;
+using Uno.Extensions.Markup;
+
+namespace Microsoft.UI.Xaml.Controls
+{
+	/// <summary>
+	/// Extension methods for CommandBarOverflowPresenter
+	/// </summary>
+	public static class CommandBarOverflowPresenterMarkup
+	{
+
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static CommandBarOverflowPresenter ItemsPanel<TItem>(this CommandBarOverflowPresenter element, Action<TItem> configureItemsPanel = null) where TItem :Microsoft.UI.Xaml.UIElement, new()
+		{
+			element.ItemsPanel = DataTemplateHelpers.ItemsPanelTemplate(configureItemsPanel);
+			return element;
+		}
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static CommandBarOverflowPresenter ItemTemplate<TItem>(this CommandBarOverflowPresenter element, Func<TItem, Microsoft.UI.Xaml.UIElement> dataTemplateDelegate) 
+		{
+			element.ItemTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default));
+			return element;
+		}
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static CommandBarOverflowPresenter ItemTemplate(this CommandBarOverflowPresenter element, Func<Microsoft.UI.Xaml.UIElement> dataTemplateDelegate) 
+		{
+			element.ItemTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate());
+			return element;
+		}
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static CommandBarOverflowPresenter ItemTemplate<TItem,TRoot>(this CommandBarOverflowPresenter element, Action<TItem, TRoot> configureRoot) where TRoot : Microsoft.UI.Xaml.UIElement, new()
+		{
+			element.ItemTemplate = DataTemplateHelpers.DataTemplate<TRoot>(root => 
+				configureRoot(default, root)
+			);
+			return element;
+		}
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static TControl Template<TControl>(this TControl element, Func<Microsoft.UI.Xaml.UIElement> controlTemplateDelegate) where TControl : CommandBarOverflowPresenter
+		{
+			element.Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl));
+			return element;
+		}
+
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.CodeDom.Compiler;
+using Microsoft.UI.Xaml;
+using Uno.Extensions.Markup;
+using Uno.Extensions.Markup.Internals;
+
+namespace Microsoft.UI.Xaml.Controls;
+
+public static class GroupItemMarkup
+{
+    [MarkupExtension]
+    [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+    public static GroupItem ContentTemplate<TItem>(this GroupItem element, Func<TItem, UIElement> dataTemplateDelegate)
+    {
+        ((ContentControl)element).ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default!));
+        return element;
+    }
+
+    [MarkupExtension]
+    [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+    public static GroupItem ContentTemplate(this GroupItem element, Func<UIElement> dataTemplateDelegate)
+    {
+        ((ContentControl)element).ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate());
+        return element;
+    }
+
+    [MarkupExtension]
+    [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+    public static GroupItem ContentTemplate<TItem, TRoot>(this GroupItem element, Action<TItem, TRoot> configureRoot) where TRoot : UIElement, new()
+    {
+        ((ContentControl)element).ContentTemplate = DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default!, root));
+        return element;
+    }
+
+    [MarkupExtension]
+    [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+    public static TControl Template<TControl>(this TControl element, Func<UIElement> controlTemplateDelegate) where TControl : GroupItem
+    {
+        ((Control)element).Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl));
+        return element;
+    }
+}

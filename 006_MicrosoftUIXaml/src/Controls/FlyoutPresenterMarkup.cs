@@ -1,0 +1,76 @@
+using System.CodeDom.Compiler;
+using System;
+using System.Runtime.CompilerServices;
+
+using Uno;
+using Uno.Extensions.Markup;
+using Uno.Extensions.Markup.Internals;
+using Uno.Extensions.Markup.Xaml;
+using MiveNix.Xaml.Input;
+
+namespace Microsoft.UI.Xaml.Controls
+{
+	public static class FlyoutPresenterMarkup
+	{
+		/// <summary>
+		/// Gets or sets a shared <see cref='Microsoft.UI.Xaml.DataTemplate'/> created by invoking the provided delegate with the 'self' argument.
+		/// </summary>
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static global::Microsoft.UI.Xaml.Controls.FlyoutPresenter ContentTemplate<TItem>(this global::Microsoft.UI.Xaml.Controls.FlyoutPresenter element, Func<TItem, global::Microsoft.UI.Xaml.UIElement> dataTemplateDelegate) { element.ContentTemplate = global::Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default(TItem))); return element; }
+
+		/// <summary>
+		/// Gets or sets a shared <see cref='Microsoft.UI.Xaml.DataTemplate'/> created by invoking the provided delegate.
+		/// </summary>
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static global::Microsoft.UI.Xaml.Controls.FlyoutPresenter ContentTemplate(this global::Microsoft.UI.Xaml.Controls.FlyoutPresenter element, Func<global::Microsoft.UI.Xaml.UIElement> dataTemplateDelegate) { element.ContentTemplate = global::Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate()); return element; }
+
+		/// <summary>
+		/// Gets or sets a shared <see cref='Microsoft.UI.Xaml.DataTemplate'/> creates a new instance of <see cref='TRoot'/>, invoking the provided action to configure it
+		/// </summary>
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static global::Microsoft.UI.Xaml.Controls.FlyoutPresenter ContentTemplate<TItem, TRoot>(this global::Microsoft.UI.Xaml.Controls.FlyoutPresenter element, Action<TItem, TRoot> configureRoot) where TRoot : global::Microsoft.UI.Xaml.UIElement, new () { element.ContentTemplate = global::Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default(TItem), root)); return element; }
+
+		/// <summary>
+		/// Gets or sets the control template for the control.
+		/// </summary>
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static TControl Template<TControl>(this TControl element, Func<global::Microsoft.UI.Xaml.UIElement> controlTemplateDelegate) where TControl : global::Microsoft.UI.Xaml.Controls.FlyoutPresenter => element.Set(global::Microsoft.UI.Xaml.Controls.FlyoutPresenter.TemplateProperty, global::Uno.Extensions.Markup.DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)));
+
+		/// <summary>
+		/// Gets or sets a value that determines whether the default shadow that is shown
+		/// when a <see cref="Microsoft.UI.Xaml.Controls.FlyoutPresenter" /> is shown is enabled.
+		/// </summary>
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static T IsDefaultShadowEnabled<T>(this T element, bool isDefaultShadowEnabled) where T : global::Microsoft.UI.Xaml.Controls.FlyoutPresenter => element.Set(global::Microsoft.UI.Xaml.Controls.FlyoutPresenter.IsDefaultShadowEnabledProperty, isDefaultShadowEnabled, (e, v) => e.IsDefaultShadowEnabled = v);
+
+		/// <summary>
+		/// Gets or sets a binding to a value that determines whether the default shadow that is shown
+		/// when a <see cref="Microsoft.UI.Xaml.Controls.FlyoutPresenter" /> is shown is enabled.
+		/// </summary>
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static T IsDefaultShadowEnabled<T>(this T element, Action<IDependencyPropertyBuilder<bool>> configureProperty) where T : global::Microsoft.UI.Xaml.Controls.FlyoutPresenter { var b = global::Uno.Extensions.Markup.DependencyPropertyBuilder<bool>.Instance; configureProperty(b); b.SetBinding((Microsoft.UI.Xaml.DependencyObject)(object)element, global::Microsoft.UI.Xaml.Controls.FlyoutPresenter.IsDefaultShadowEnabledProperty, nameof(global::Microsoft.UI.Xaml.Controls.FlyoutPresenter.IsDefaultShadowEnabled)); return element; }
+
+		/// <summary>
+		/// Gets or sets a binding to a value that determines whether the default shadow that is shown
+		/// when a <see cref="Microsoft.UI.Xaml.Controls.FlyoutPresenter" /> is shown is enabled.
+		/// </summary>
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static T IsDefaultShadowEnabled<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null) where T : global::Microsoft.UI.Xaml.Controls.FlyoutPresenter => element.IsDefaultShadowEnabled(b => b.Binding<TSource>(propertyBinding, propertyBindingExpression));
+
+		/// <summary>
+		/// Gets or sets a binding to a value that determines whether the default shadow that is shown
+		/// when a <see cref="Microsoft.UI.Xaml.Controls.FlyoutPresenter" /> is shown is enabled.
+		/// </summary>
+		[MarkupExtension]
+		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static T IsDefaultShadowEnabled<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, bool> convertDelegate, [CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null) where T : global::Microsoft.UI.Xaml.Controls.FlyoutPresenter => element.IsDefaultShadowEnabled(b => b.Binding<TSource>(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
+
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Windows.Foundation;
+using Uno.Extensions.Markup;
+using Uno.Extensions.Markup.Internals;
+using Uno;
+using Uno.Extensions;
+using Windows.Storage;
+using Windows.UI;
+using Windows.UI.Text;
+
+namespace Microsoft.UI.Xaml.Controls;
+
+public  static class MenuBarStyleMarkup
+{
+    [MarkupExtension]
+    [System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+    public static Uno.Extensions.Markup.StyleBuilder<T> Items<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, System.Collections.Generic.IList<Microsoft.UI.Xaml.Controls.MenuBarItem> items)
+        where T : Microsoft.UI.Xaml.Controls.MenuBar
+    { 
+        builder.Add(Microsoft.UI.Xaml.Controls.MenuBar.ItemsProperty, "Items", items);
+        return builder;
+    }
+
+    [MarkupExtension]
+    [System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+    public static Uno.Extensions.Markup.StyleBuilder<T> Items<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<System.Collections.Generic.IList<Microsoft.UI.Xaml.Controls.MenuBarItem>>> configureProperty)
+        where T : Microsoft.UI.Xaml.Controls.MenuBar
+    {
+        return builder.Add(Microsoft.UI.Xaml.Controls.MenuBar.ItemsProperty, "Items", "Items", configureProperty);
+    }
+}

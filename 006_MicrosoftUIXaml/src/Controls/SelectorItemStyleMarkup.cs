@@ -1,0 +1,27 @@
+using System;
+using Uno.Extensions.Markup;
+using Uno.Extensions.Markup.Internals;
+using Microsoft.UI.Xaml;
+using ClrColor = System.Drawing.Color;
+using ClrRectangle = System.Drawing.Rectangle;
+using Point = Windows.Foundation.Point;
+
+namespace Microsoft.UI.Xaml.Controls
+{
+	public static class SelectorItemStyleMarkup
+	{
+		[MarkupExtension]
+		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static StyleBuilder<T> IsSelected<T>(this StyleBuilder<T> builder, bool isSelected) where T:Microsoft.UI.Xaml.Controls.Primitives.SelectorItem
+		{
+			builder.Add(Primitives.SelectorItem.IsSelectedProperty, nameof(IsSelected), isSelected);
+			return builder;
+		}
+
+		[MarkupExtension]
+		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+		public static StyleBuilder<T> IsSelected<T>(this StyleBuilder<T> builder, Action<IDependencyPropertyBuilder<bool>> configureProperty) where T:Microsoft.UI.Xaml.Controls.Primitives.SelectorItem
+			=> builder.Add(Primitives.SelectorItem.IsSelectedProperty, nameof(IsSelected), nameof(IsSelected), configureProperty);
+		
+	}
+}

@@ -1,0 +1,56 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Uno.Extensions.Markup;
+using Uno.Extensions.Markup.Internals;
+
+namespace Microsoft.UI.Xaml.Controls;
+
+public static class ToggleSplitButtonMarkup
+{
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static global::Microsoft.UI.Xaml.Controls.ToggleSplitButton ContentTemplate<TItem>(this global::Microsoft.UI.Xaml.Controls.ToggleSplitButton element, Func<TItem, UIElement> dataTemplateDelegate)
+		=> element.Apply(e => ((global::Microsoft.UI.Xaml.Controls.ContentControl)e).ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default!)));
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static global::Microsoft.UI.Xaml.Controls.ToggleSplitButton ContentTemplate(this global::Microsoft.UI.Xaml.Controls.ToggleSplitButton element, Func<UIElement> dataTemplateDelegate)
+		=> element.Apply(e => ((global::Microsoft.UI.Xaml.Controls.ContentControl)e).ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate()));
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static global::Microsoft.UI.Xaml.Controls.ToggleSplitButton ContentTemplate<TItem, TRoot>(this global::Microsoft.UI.Xaml.Controls.ToggleSplitButton element, Action<TItem, TRoot> configureRoot) where TRoot : UIElement, new()
+		=> element.Apply(e => ((global::Microsoft.UI.Xaml.Controls.ContentControl)e).ContentTemplate = DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default!, root)));
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static TControl Template<TControl>(this TControl element, Func<UIElement> controlTemplateDelegate) where TControl : global::Microsoft.UI.Xaml.Controls.ToggleSplitButton
+		=> element.Apply(e => ((global::Microsoft.UI.Xaml.Controls.Control)(object)e).Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)));
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static T IsChecked<T>(this T element, bool isChecked) where T : global::Microsoft.UI.Xaml.Controls.ToggleSplitButton
+		=> element.Apply(e => element.IsChecked = isChecked);
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static T IsChecked<T>(this T element, Action<IDependencyPropertyBuilder<bool>> configureProperty) where T : global::Microsoft.UI.Xaml.Controls.ToggleSplitButton
+	{
+		var builder = DependencyPropertyBuilder<bool>.Instance;
+		configureProperty(builder);
+		builder.SetBinding(element, global::Microsoft.UI.Xaml.Controls.ToggleSplitButton.IsCheckedProperty, nameof(global::Microsoft.UI.Xaml.Controls.ToggleSplitButton.IsChecked));
+		return element;
+	}
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static T IsChecked<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression("propertyBinding")] string? propertyBindingExpression = null) where T : global::Microsoft.UI.Xaml.Controls.ToggleSplitButton
+		=> element.IsChecked<T>(b => b.Binding<TSource>(propertyBinding, propertyBindingExpression));
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static T IsChecked<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, bool> convertDelegate, [CallerArgumentExpression("propertyBinding")] string? propertyBindingExpression = null) where T : global::Microsoft.UI.Xaml.Controls.ToggleSplitButton
+		=> element.IsChecked<T>(b => b.Binding<TSource>(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
+}

@@ -1,0 +1,64 @@
+namespace Microsoft.UI.Xaml.Media.Animation;
+
+#pragma warning disable 105
+using System.Runtime.CompilerServices;
+using Uno.Extensions.Markup;
+using Uno.Extensions.Markup.Internals;
+using MiveNix.Toolkit;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Data;
+using Windows.Foundation;
+using Microsoft.UI.Xaml.Shapes;
+using System.Diagnostics.CodeAnalysis;
+using Windows.UI;
+using Microsoft.UI.Xaml.Markup;
+using System.CodeDom.Compiler;
+using Windows.UI.Composition;
+using Microsoft.UI.Composition;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Media3D;
+using Windows.UI.Xaml.Media.Imaging;
+using System.Numerics;
+using Microsoft.UI.Xaml.Media.Imaging;
+using MiveNix.Toolkit.Extensions;
+using Microsoft.UI.Xaml.Media.Animation;
+using Windows.UI.Core;
+using Microsoft.UI.Input;
+using Microsoft.UI.Text;
+using Uno.Extensions.Markup.Generator;
+using Microsoft.UI;
+#nullable enable
+
+public static class EasingFunctionBaseMarkup
+{
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static T EasingMode<T>(this T element, EasingMode easingMode) where T : EasingFunctionBase 
+	{
+  		element.EasingMode = easingMode;
+
+		return element;
+	}
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static T EasingMode<T>(this T element, Action<IDependencyPropertyBuilder<EasingMode>> configureProperty) where T : EasingFunctionBase 
+	{
+		var builder = DependencyPropertyBuilder<EasingMode>.Instance;
+		configureProperty(builder);
+		builder.SetBinding(element, EasingFunctionBase.EasingModeProperty, "EasingMode");
+
+		return element;
+	}
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static T EasingMode<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))]string? propertyBindingExpression =null) where T : EasingFunctionBase
+		=> element.EasingMode(b => b.Binding(propertyBinding, propertyBindingExpression));
+
+	[MarkupExtension]
+	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+	public static T EasingMode<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, EasingMode> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))]string? propertyBindingExpression =null) where T : EasingFunctionBase
+		=> element.EasingMode(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
+}
