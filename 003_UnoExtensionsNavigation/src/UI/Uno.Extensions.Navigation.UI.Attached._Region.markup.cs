@@ -11,7 +11,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Internals.Converters;
 using Uno.Extensions;
 using Uno.Extensions.Navigation.Regions;
 

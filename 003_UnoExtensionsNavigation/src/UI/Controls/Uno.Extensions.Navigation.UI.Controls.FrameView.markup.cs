@@ -10,9 +10,7 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Uno;
-using Uno.Extensions.ViewModels;
 using Uno.Extensions.Navigation.Regions;
-using Uno.Extensions.Navigation.Input;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
