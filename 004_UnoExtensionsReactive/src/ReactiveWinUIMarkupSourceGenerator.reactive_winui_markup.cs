@@ -653,6 +653,7 @@ namespace Uno.Extensions.Reactive.UI
 		}
 	}
 
+#if false // built once, from UI/ButtonExtensions.mg.cs
 	/// <summary>
 	/// Records ButtonExtensions setters on a style. The wrapped StyleBuilder is fixed at
 	/// construction.
@@ -765,11 +766,12 @@ namespace Uno.Extensions.Reactive.UI
 			return IsExecutionTrackingEnabled(builder => builder.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 		}
 	}
+#endif
 
 	/// <summary>
 	/// Records RefreshContainerExtensions setters on a style.
 	/// </summary>
-	public class RefreshContainerExtensionsPropertyStyleBuilder<T>
+	public partial class RefreshContainerExtensionsPropertyStyleBuilder<T>
 	where T : DependencyObject
 	{
 		private readonly StyleBuilder<T> _builder;

@@ -3,11 +3,6 @@ using System;
 using System.Linq.Expressions;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Data;
-using Uno.Extensions.Markup.Internals.Converters;
-using Uno.Extensions.Markup.Internals.PropertyGroups;
-using Uno.Extensions.Markup.Internals.Xaml;
-using Uno.Extensions.Markup.ValueTypes;
 
 [System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.2.14+Branch.release-stable-5.2.Sha.5405bf0dc4398a6c8a361184cf6091fa337a88b7")]
 public class ButtonExtensionsPropertyStyleBuilder<T> where T : Microsoft.UI.Xaml.DependencyObject

@@ -4,11 +4,6 @@ using System.Linq.Expressions;
 using System.Windows.Input;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Data;
-using Uno.Extensions.Markup.Internals.Converters;
-using Uno.Extensions.Markup.Internals.PropertyGroups;
-using Uno.Extensions.Markup.Internals.Xaml;
-using Uno.Extensions.Markup.ValueTypes;
 
 [System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.2.14+Branch.release-stable-5.2.Sha.5405bf0dc4398a6c8a361184cf6091fa337a88b7")]
 public class RefreshContainerExtensionsPropertyBuilder
@@ -124,13 +119,15 @@ public class RefreshContainerExtensionsPropertyBuilder
 }
 
 [System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.2.14+Branch.release-stable-5.2.Sha.5405bf0dc4398a6c8a361184cf6091fa337a88b7")]
-public class RefreshContainerExtensionsPropertyStyleBuilder<T> where T : Microsoft.UI.Xaml.DependencyObject
+public partial class RefreshContainerExtensionsPropertyStyleBuilder<T> where T : Microsoft.UI.Xaml.DependencyObject
 {
+#if false // the field and constructor are declared in ReactiveWinUIMarkupSourceGenerator.reactive_winui_markup.cs
 	private readonly Uno.Extensions.Markup.StyleBuilder<T> _builder;
 	public RefreshContainerExtensionsPropertyStyleBuilder(Uno.Extensions.Markup.StyleBuilder<T> builder)
 	{
 		_builder = builder;
 	}
+#endif
 	
 	[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.2.14+Branch.release-stable-5.2.Sha.5405bf0dc4398a6c8a361184cf6091fa337a88b7")]
 	public RefreshContainerExtensionsPropertyStyleBuilder<T> Command(System.Windows.Input.ICommand command)
