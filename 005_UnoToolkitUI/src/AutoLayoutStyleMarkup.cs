@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using Uno.Extensions.Markup.Internals;
-using Uno.Toolkit.Internal;
 using Microsoft.UI.Xaml.Controls;
 
 namespace Uno.Toolkit.UI;

@@ -1,6 +1,5 @@
 using System;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Internals.New;
 using global::System;
 using global::System.CodeDom.Compiler;
 using global::System.Collections.Generic;
@@ -14,7 +13,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Uno.Extensions.Markup;
 using Microsoft.UI.Xaml.Markup;
-using global::MiveNix.Toolkit;
+using global::Uno.UI.Toolkit;
 
 namespace Uno.Toolkit.UI
 {

@@ -10,6 +10,7 @@ using Uno.Toolkit;
 using Microsoft.UI.Xaml.Controls;
 
 namespace Uno.Toolkit.UI;
+using WinUI = Microsoft.UI.Xaml;
 
 /// <summary>
 /// Extension methods for the LoadingView control.

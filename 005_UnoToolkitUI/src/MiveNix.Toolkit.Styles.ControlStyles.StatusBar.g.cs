@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Uno.Extensions.Markup.Converters;
 using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml;
 using Uno.Extensions.Markup;

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Runtime.CompilerServices;
 using Uno.Extensions.Markup;
-using Uno.Extensions.Markup.Converters;
 using Microsoft.UI.Xaml;
 
 namespace Uno.Toolkit.UI

@@ -2,8 +2,6 @@ using System;
 using Microsoft.UI.Xaml;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Input;
-using Uno.Extensions.Markup.Media;
 #pragma warning disable 618
 
 namespace Uno.Toolkit.UI;

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using Uno.Extensions.Markup.Internals;
-using Uno.Toolkit.Internal;
 
 namespace Uno.Toolkit.UI;
 using Uno.Extensions.Markup;

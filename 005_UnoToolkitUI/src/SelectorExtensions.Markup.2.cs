@@ -3,8 +3,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Input;
-using Uno.Extensions.Markup.Media;
 #pragma warning disable 618
 
 namespace Uno.Toolkit.UI;

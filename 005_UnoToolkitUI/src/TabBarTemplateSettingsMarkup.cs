@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using Uno.Extensions.Markup.Internals;
-using Uno.Toolkit.Internal;
 using Windows.Foundation;
 
 namespace Uno.Toolkit.UI;

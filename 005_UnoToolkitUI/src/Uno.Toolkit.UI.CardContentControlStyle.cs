@@ -3,8 +3,6 @@ using Microsoft.UI.Xaml;
 using Windows.UI;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Builders;
-using Uno.Extensions.Markup.Configuration;
 using Microsoft.UI.Xaml.Markup;
 using System.CodeDom.Compiler;
 #pragma warning disable CS0419, CS1574

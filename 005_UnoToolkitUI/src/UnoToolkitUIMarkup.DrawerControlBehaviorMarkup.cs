@@ -10,11 +10,7 @@ using System.CodeDom.Compiler;
 using System.Linq;
 using Uno.Extensions;
 using Uno.Extensions.Markup;
-using Uno.Extensions.Markup.Converters;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Internals.Converters;
-using Uno.Extensions.Markup.Internals.Factories;
-using Uno.Extensions.Markup.Collections;
 using System.Runtime.CompilerServices;
 
 namespace Uno.Toolkit.UI

@@ -200,7 +200,7 @@ public static class DataTemplateHelpers
 		=> DataTemplate(() =>
 		{
 			var root = new TRoot();
-			configureRoot(root);
+			configureRoot?.Invoke(root);
 			return root;
 		});
 
@@ -218,11 +218,11 @@ public static class DataTemplateHelpers
 		=> MarkupHelper.CreateItemsPanelTemplate(null!, (owner, settings) => factory());
 
 	public static global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate ItemsPanelTemplate<TItem>(Action<TItem> configureItemsPanel)
-		where TItem : Panel, new()
-		=> ItemsPanelTemplate(() =>
+		where TItem : UIElement, new()
+		=> MarkupHelper.CreateItemsPanelTemplate(null!, (owner, settings) =>
 		{
 			var panel = new TItem();
-			configureItemsPanel(panel);
+			configureItemsPanel?.Invoke(panel);
 			return panel;
 		});
 }
@@ -245,7 +245,7 @@ public static class ResourceObserver
 public static class LoadingObserver
 {
 	/// <summary>Calls <paramref name="callback"/> once the element is loaded (at once if it already is, or if it is not a FrameworkElement).</summary>
-	public static void AddLoadingCallback(DependencyObject element, Action<FrameworkElement?> callback)
+	public static void AddLoadingCallback(this DependencyObject element, Action<FrameworkElement?> callback)
 	{
 		if (element is not FrameworkElement fe)
 		{
