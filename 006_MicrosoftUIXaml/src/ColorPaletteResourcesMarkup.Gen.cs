@@ -7,6 +7,7 @@ using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml
 {
+	using Windows = global::Windows;
 	public static class ColorPaletteResourcesMarkup
 	{
 		#region Accent DependencyProperty

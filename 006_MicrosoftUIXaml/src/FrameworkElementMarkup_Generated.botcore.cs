@@ -14,6 +14,7 @@ using Microsoft.UI.Xaml.Controls;
 
 namespace Microsoft.UI.Xaml
 {
+	using Windows = global::Windows;
 	public static class FrameworkElementMarkup
 	{
 		/// <summary>
@@ -1392,7 +1393,7 @@ namespace Microsoft.UI.Xaml
 		{
 			if (((FrameworkElement)element).Triggers == null)
 			{
-				throw new NullReferenceException(nameof(((FrameworkElement)element).Triggers));
+				throw new NullReferenceException(nameof(FrameworkElement.Triggers));
 			}
 			foreach (var trigger in triggers)
 			{

@@ -7,8 +7,6 @@ using System.CodeDom.Compiler;
 
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Xaml;
-using Uno.Extensions.Markup.Xaml.Converters;
 using Fun = System.Func<global::System.Attribute>;
 using FunType = System.Func<System.Type, global::System.Attribute>;
 using Windows.UI;
@@ -28,6 +26,7 @@ using Microsoft.UI.Xaml.Input;
 
 namespace Microsoft.UI.Xaml
 {
+    using Windows = global::Windows;
     public static partial class UIElementMarkup
     {
 		#region public AccessKey DependencyProperty

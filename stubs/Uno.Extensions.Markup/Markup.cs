@@ -28,10 +28,10 @@ public interface IDependencyPropertyBuilder<TProperty, TSource> : IDependencyPro
 	IDependencyPropertyBuilder<TProperty, TSource> TwoWay();
 }
 
-/// <summary>Imported with <c>using static</c> by some markup files; it has no members of its own.</summary>
+/// <summary>Imported with <c>using static</c> by some markup files; it has no public members.</summary>
 public static class DependencyPropertyBuilder
 {
-	// "() => vm.ShopID" and "vm.ShopID" give "ShopID"; "vm.A.B" gives "A.B"; "() => Name" gives "Name".
+	// "() => vm.ShopID" and "vm.ShopID" give "ShopID"; "vm.A.B" gives "A.B"; "() => item" gives "" (the DataContext).
 	internal static string PathFromExpression(string? expression)
 	{
 		if (string.IsNullOrWhiteSpace(expression))
@@ -56,8 +56,9 @@ public static class DependencyPropertyBuilder
 		}
 		text = new string(chars.ToArray());
 
+		// The first name is the DataContext itself (the view model or the template's item).
 		var dot = text.IndexOf('.');
-		return dot >= 0 ? text.Substring(dot + 1) : text;
+		return dot >= 0 ? text.Substring(dot + 1) : string.Empty;
 	}
 }
 
@@ -271,19 +272,12 @@ public static class LoadingObserver
 
 public static class TextElementMarkup
 {
-	/// <summary>Gives a text element (Run, Paragraph, ...) the DataContext of the element that hosts it.</summary>
+	/// <summary>
+	/// Gives a text element (Run, Paragraph, ...) the DataContext of the element that hosts it: text elements
+	/// have no DataContext of their own and inherit it from their parent.
+	/// </summary>
 	public static void ApplyDataContext(FrameworkElement parent, TextElement child)
-	{
-		if (child is IDataContextProvider provider)
-		{
-			provider.DataContext = parent.DataContext;
-			parent.DataContextChanged += (sender, args) => provider.DataContext = sender.DataContext;
-		}
-		else
-		{
-			MarkupHelper.SetParent(child, parent);
-		}
-	}
+		=> MarkupHelper.SetParent(child, parent);
 }
 
 public static class MarkupImageSource
@@ -344,9 +338,9 @@ public class ResourceDictionaryBuilder
 
 public static class ThemeResource
 {
-	/// <summary>Looks a resource up in the application's resources (merged and theme dictionaries included); default when absent.</summary>
+	/// <summary>Looks a resource up in the application's resources (merged, theme and system dictionaries included); default when absent.</summary>
 	public static T Get<T>(string key)
-		=> Application.Current?.Resources is { } resources && resources.TryGetValue(key, out var value) && value is T typed
+		=> Application.Current?.Resources is { } resources && resources.TryGetValue(key, out var value, shouldCheckSystem: true) && value is T typed
 			? typed
 			: default!;
 }

@@ -1,10 +1,10 @@
-namespace Microsoft.UI.Xaml.Automation; 
 
 using Uno.Extensions.Markup;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml.Automation.Peers;
+namespace Microsoft.UI.Xaml.Automation;
 
 /// <summary>
 /// A fluent builder for the attached AutomationProperties of one element at a time. There is a

@@ -10,6 +10,7 @@ using Microsoft.UI.Xaml.Automation.Peers;
 using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Automation;
+using System = global::System;
 
 public class AutomationPropertiesPropertyStyleBuilder<T> where T : DependencyObject
 {

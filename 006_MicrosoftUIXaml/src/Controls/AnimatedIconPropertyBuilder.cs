@@ -4,13 +4,13 @@ using System.Runtime.CompilerServices;
 using Uno.Extensions.Markup.Internals;
 using Microsoft.UI.Xaml.Markup;
 using Uno.Extensions.Markup;
-using Uno.Extensions.Markup.RuntimeHelpers;
 using Microsoft.UI.Xaml.Data;
 using Uno;
 
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public class AnimatedIconPropertyBuilder
 	{
 		private static AnimatedIconPropertyBuilder _instance;

@@ -3,6 +3,7 @@ using Microsoft.UI.Xaml.Controls;
 using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 /// <summary>
 /// Wraps a StyleBuilder so style code can add AnimatedIcon setters; each method returns this
@@ -22,7 +23,7 @@ public class AnimatedIconPropertyStyleBuilder<T>(Uno.Extensions.Markup.StyleBuil
         }
 
         // Adds a plain setter; a null state is passed through as the value rather than skipped.
-        _builder.Add(Microsoft.UI.Xaml.Controls.AnimatedIcon.StateProperty, nameof(Microsoft.UI.Xaml.Controls.AnimatedIcon.State), state);
+        _builder.Add(Microsoft.UI.Xaml.Controls.AnimatedIcon.StateProperty, "State", state);
         return this;
     }
 
@@ -35,7 +36,7 @@ public class AnimatedIconPropertyStyleBuilder<T>(Uno.Extensions.Markup.StyleBuil
 
         // The property name is passed twice, once to identify the setter and once as the binding
         // path.
-        _builder.Add<string>(Microsoft.UI.Xaml.Controls.AnimatedIcon.StateProperty, nameof(Microsoft.UI.Xaml.Controls.AnimatedIcon.State), nameof(Microsoft.UI.Xaml.Controls.AnimatedIcon.State), configureProperty);
+        _builder.Add<string>(Microsoft.UI.Xaml.Controls.AnimatedIcon.StateProperty, "State", "State", configureProperty);
         return this;
     }
 

@@ -116,7 +116,7 @@ namespace Microsoft.UI.Xaml.Controls;
 			// UIElement without reading that argument. For a reference type it receives null, and
 			// for an int it receives 0. The delegate runs inside the template factory each time
 			// the template creates content, not when this method is called.
-			var value = global::Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate<global::Microsoft.UI.Xaml.UIElement>(() => dataTemplateDelegate(default!));
+			var value = global::Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default!));
 			// This Add overload takes only the dependency property and the template, with no
 			// property-name string. Unlike its neighbours, this method also does not carry the
 			// MarkupExtension attribute.

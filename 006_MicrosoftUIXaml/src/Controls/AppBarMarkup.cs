@@ -50,9 +50,11 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'ContentTemplate' attached property should be set.</param>
 	/// <param name="dataTemplateDelegate">Delegate returning an instance of DataTemplate</param>
 	[MarkupExtension]
-	public static AppBar ContentTemplate<TItem>(this AppBar element, Func<TItem, Microsoft.UI.Xaml.UIElement> dataTemplateDelegate) => element.With(
-			x => x.ContentTemplate = Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default(TItem)!))
-		);
+	public static AppBar ContentTemplate<TItem>(this AppBar element, Func<TItem, Microsoft.UI.Xaml.UIElement> dataTemplateDelegate)
+	{
+		element.ContentTemplate = Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default(TItem)!));
+		return element;
+	}
 
 	/// <summary>
 	/// Property for the 'ContentTemplate' attached property. Use the <c>element.With()</c> extension to enable fluent style attached property assignment.
@@ -60,9 +62,11 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'ContentTemplate' attached property should be set.</param>
 	/// <param name="dataTemplateDelegate">Delegate returning an instance of DataTemplate</param>
 	[MarkupExtension]
-	public static AppBar ContentTemplate(this AppBar element, Func<Microsoft.UI.Xaml.UIElement> dataTemplateDelegate) => element.With(
-			x => x.ContentTemplate = Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate())
-		);
+	public static AppBar ContentTemplate(this AppBar element, Func<Microsoft.UI.Xaml.UIElement> dataTemplateDelegate)
+	{
+		element.ContentTemplate = Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate());
+		return element;
+	}
 
 	/// <summary>
 	/// Property for the 'ContentTemplate' attached property. Use the <c>element.With()</c> extension to enable fluent style attached property assignment.
@@ -70,9 +74,11 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'ContentTemplate' attached property should be set.</param>
 	/// <param name="configureRoot">Delegate invoked when the data template is first loaded, allowing property configuration on the data template element.</param>
 	[MarkupExtension]
-	public static AppBar ContentTemplate<TItem, TRoot>(this AppBar element, Action<TItem, TRoot> configureRoot) where TRoot : Microsoft.UI.Xaml.UIElement, new() => element.With(
-			x => x.ContentTemplate = Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot((TItem)default!, root))
-		);
+	public static AppBar ContentTemplate<TItem, TRoot>(this AppBar element, Action<TItem, TRoot> configureRoot) where TRoot : Microsoft.UI.Xaml.UIElement, new()
+	{
+		element.ContentTemplate = Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot((TItem)default!, root));
+		return element;
+	}
 	#endregion
 
 	#region Template Attached Properties
@@ -83,9 +89,11 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'Template' attached property should be set.</param>
 	/// <param name="controlTemplateDelegate">Delegate returning an instance of UIElement</param>
 	[MarkupExtension]
-	public static TControl Template<TControl>(this TControl element, Func<Microsoft.UI.Xaml.UIElement> controlTemplateDelegate) where TControl : AppBar => element.With(
-			x => x.Template = Uno.Extensions.Markup.DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl))
-		);
+	public static TControl Template<TControl>(this TControl element, Func<Microsoft.UI.Xaml.UIElement> controlTemplateDelegate) where TControl : AppBar
+	{
+		element.Template = Uno.Extensions.Markup.DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl));
+		return element;
+	}
 	#endregion
 
 	#region ClosedDisplayMode Attached Properties
@@ -96,9 +104,11 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'ClosedDisplayMode' attached property should be set.</param>
 	/// <param name="closedDisplayMode">Value to be provided for the property.</param>
 	[MarkupExtensionAttribute]
-	public static T ClosedDisplayMode<T>(this T element, AppBarClosedDisplayMode closedDisplayMode) where T : AppBar => element.With(
-				x => x.ClosedDisplayMode = closedDisplayMode
-			);
+	public static T ClosedDisplayMode<T>(this T element, AppBarClosedDisplayMode closedDisplayMode) where T : AppBar
+	{
+		element.ClosedDisplayMode = closedDisplayMode;
+		return element;
+	}
 
 /// <summary>
 	/// Property for the 'ClosedDisplayMode' attached property. Use the <c>element.With()</c> extension to enable fluent style attached property assignment.
@@ -106,11 +116,10 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'ClosedDisplayMode' attached property should be set.</param>
 	/// <param name="configureProperty">Delegate invoked on new DependencyProperty Builder.</param>
 	[MarkupExtensionAttribute]
-	public static T ClosedDisplayMode<T>(this T element, Action<IDependencyPropertyBuilder<AppBarClosedDisplayMode>> configureProperty) where T : AppBar => element.With(
-				x =>
+	public static T ClosedDisplayMode<T>(this T element, Action<IDependencyPropertyBuilder<AppBarClosedDisplayMode>> configureProperty) where T : AppBar
 				{
 					// The builder is read from the static Instance property, not created per call.
-					// The callback must run and SetBinding must follow within this same delegate,
+					// The callback must run and SetBinding must follow within this same method,
 					// before any other configuration reads Instance.
 					var builder = DependencyPropertyBuilder<AppBarClosedDisplayMode>.Instance;
 					// The caller's callback must run before SetBinding, because SetBinding applies
@@ -119,12 +128,12 @@ public static class AppBarMarkup
 					// binding overloads are used, the callback also carries the caller's lambda
 					// text, captured by CallerArgumentExpression.
 					configureProperty(builder);
-					// The binding goes onto ClosedDisplayModeProperty of the element passed to
-					// With. The nameof text names the target property alone. It must stay in step
+					// The binding goes onto ClosedDisplayModeProperty of the element given to
+					// this method. The nameof text names the target property alone. It must stay in step
 					// with the dependency property in the same call.
-					builder.SetBinding(x, AppBar.ClosedDisplayModeProperty, nameof(AppBar.ClosedDisplayMode));
+					builder.SetBinding(element, AppBar.ClosedDisplayModeProperty, nameof(AppBar.ClosedDisplayMode));
+					return element;
 				}
-			);
 
 /// <summary>
 	/// Property for the 'ClosedDisplayMode' attached property. Use the <c>element.With()</c> extension to enable fluent style attached property assignment.
@@ -158,9 +167,11 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'IsOpen' attached property should be set.</param>
 	/// <param name="isOpen">Value to be provided for the property.</param>
 	[MarkupExtensionAttribute]
-	public static T IsOpen<T>(this T element, bool isOpen) where T : AppBar => element.With(
-				x => x.IsOpen = isOpen
-			);
+	public static T IsOpen<T>(this T element, bool isOpen) where T : AppBar
+	{
+		element.IsOpen = isOpen;
+		return element;
+	}
 
 /// <summary>
 	/// Property for the 'IsOpen' attached property. Use the <c>element.With()</c> extension to enable fluent style attached property assignment.
@@ -168,11 +179,10 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'IsOpen' attached property should be set.</param>
 	/// <param name="configureProperty">Delegate invoked on new DependencyProperty Builder.</param>
 	[MarkupExtensionAttribute]
-	public static T IsOpen<T>(this T element, Action<IDependencyPropertyBuilder<bool>> configureProperty) where T : AppBar => element.With(
-				x =>
+	public static T IsOpen<T>(this T element, Action<IDependencyPropertyBuilder<bool>> configureProperty) where T : AppBar
 				{
 					// Same shared-builder rule as for ClosedDisplayMode: read Instance, configure
-					// it, then bind, all inside this delegate.
+					// it, then bind, all inside this method.
 					var builder = DependencyPropertyBuilder<bool>.Instance;
 					// Configuration has to come before SetBinding, or the bound value and any
 					// Convert step registered by the bool overloads would not be in place when the
@@ -181,9 +191,9 @@ public static class AppBarMarkup
 					// This targets IsOpenProperty. The nameof argument must name the same
 					// property. A mismatch would pair one property's dependency property with
 					// another property's name.
-					builder.SetBinding(x, AppBar.IsOpenProperty, nameof(AppBar.IsOpen));
+					builder.SetBinding(element, AppBar.IsOpenProperty, nameof(AppBar.IsOpen));
+					return element;
 				}
-			);
 
 /// <summary>
 	/// Property for the 'IsOpen' attached property. Use the <c>element.With()</c> extension to enable fluent style attached property assignment.
@@ -217,9 +227,11 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'IsSticky' attached property should be set.</param>
 	/// <param name="isSticky">Value to be provided for the property.</param>
 	[MarkupExtensionAttribute]
-	public static T IsSticky<T>(this T element, bool isSticky) where T : AppBar => element.With(
-				x => x.IsSticky = isSticky
-			);
+	public static T IsSticky<T>(this T element, bool isSticky) where T : AppBar
+	{
+		element.IsSticky = isSticky;
+		return element;
+	}
 
 /// <summary>
 	/// Property for the 'IsSticky' attached property. Use the <c>element.With()</c> extension to enable fluent style attached property assignment.
@@ -227,20 +239,19 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'IsSticky' attached property should be set.</param>
 	/// <param name="configureProperty">Delegate invoked on new DependencyProperty Builder.</param>
 	[MarkupExtensionAttribute]
-	public static T IsSticky<T>(this T element, Action<IDependencyPropertyBuilder<bool>> configureProperty) where T : AppBar => element.With(
-				x =>
+	public static T IsSticky<T>(this T element, Action<IDependencyPropertyBuilder<bool>> configureProperty) where T : AppBar
 				{
 					// Same shared-builder pattern. The builder comes from Instance and is fully
-					// used before this delegate returns.
+					// used before this method returns.
 					var builder = DependencyPropertyBuilder<bool>.Instance;
 					// The callback fills the builder first. Only afterwards can SetBinding attach
 					// the binding it describes.
 					configureProperty(builder);
 					// This binds IsStickyProperty. The property object and the nameof text must
 					// refer to the same member, as in the other setters.
-					builder.SetBinding(x, AppBar.IsStickyProperty, nameof(AppBar.IsSticky));
+					builder.SetBinding(element, AppBar.IsStickyProperty, nameof(AppBar.IsSticky));
+					return element;
 				}
-			);
 
 /// <summary>
 	/// Property for the 'IsSticky' attached property. Use the <c>element.With()</c> extension to enable fluent style attached property assignment.
@@ -274,9 +285,11 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'LightDismissOverlayMode' attached property should be set.</param>
 	/// <param name="lightDismissOverlayMode">Value to be provided for the property.</param>
 	[MarkupExtensionAttribute]
-	public static T LightDismissOverlayMode<T>(this T element, LightDismissOverlayMode lightDismissOverlayMode) where T : AppBar => element.With(
-				x => x.LightDismissOverlayMode = lightDismissOverlayMode
-			);
+	public static T LightDismissOverlayMode<T>(this T element, LightDismissOverlayMode lightDismissOverlayMode) where T : AppBar
+	{
+		element.LightDismissOverlayMode = lightDismissOverlayMode;
+		return element;
+	}
 
 /// <summary>
 	/// Property for the 'LightDismissOverlayMode' attached property. Use the <c>element.With()</c> extension to enable fluent style attached property assignment.
@@ -284,20 +297,19 @@ public static class AppBarMarkup
 	/// <param name="element">The element on which the 'LightDismissOverlayMode' attached property should be set.</param>
 	/// <param name="configureProperty">Delegate invoked on new DependencyProperty Builder.</param>
 	[MarkupExtensionAttribute]
-	public static T LightDismissOverlayMode<T>(this T element, Action<IDependencyPropertyBuilder<LightDismissOverlayMode>> configureProperty) where T : AppBar => element.With(
-				x =>
+	public static T LightDismissOverlayMode<T>(this T element, Action<IDependencyPropertyBuilder<LightDismissOverlayMode>> configureProperty) where T : AppBar
 				{
 					// Same shared-builder pattern for the overlay mode. Read, configure and bind
-					// all happen in this one delegate.
+					// all happen in this one method.
 					var builder = DependencyPropertyBuilder<LightDismissOverlayMode>.Instance;
 					// This step must precede SetBinding, so that a converter from the converting
 					// overload is already registered when the binding is applied.
 					configureProperty(builder);
 					// This binds LightDismissOverlayModeProperty. The nameof text has to match
 					// that same property.
-					builder.SetBinding(x, AppBar.LightDismissOverlayModeProperty, nameof(AppBar.LightDismissOverlayMode));
+					builder.SetBinding(element, AppBar.LightDismissOverlayModeProperty, nameof(AppBar.LightDismissOverlayMode));
+					return element;
 				}
-			);
 
 /// <summary>
 	/// Property for the 'LightDismissOverlayMode' attached property. Use the <c>element.With()</c> extension to enable fluent style attached property assignment.

@@ -1,15 +1,9 @@
-namespace Microsoft.UI.Xaml.Controls;
 
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Uno.Extensions;
-using Uno.Extensions.Equality;
-using Uno.Extensions.Reactive;
-using Uno.Extensions.Reactive.Config;
-using Uno.Extensions.Reactive.Core;
-using Uno.Extensions.Reactive.Logging;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -17,6 +11,7 @@ using Microsoft.UI.Xaml.Data;
 using Windows.UI;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
+namespace Microsoft.UI.Xaml.Controls;
 
 /// <summary>
 /// A static class declaring extension methods to construct Microsoft.UI.Xaml.Controls.Primitives.AutoSuggestBoxHelper

@@ -2,6 +2,8 @@ using System;
 using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 
 /// <summary>
 /// Fluent extension methods for Border. Every method assigns or binds one property and returns the

@@ -1,4 +1,3 @@
-namespace Microsoft.UI.Xaml.Controls;
 
 using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml.Markup;
@@ -6,6 +5,9 @@ using Microsoft.UI.Xaml.Media;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 using Windows.UI.Text;
+namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 
 public static partial class CalendarViewMarkup
 {

@@ -5,6 +5,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 public static class CalendarViewDayItemStyleMarkup
 {

@@ -1,6 +1,8 @@
 using System;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 
 public static partial class CalendarViewMarkup
 {

@@ -9,6 +9,7 @@ using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Shapes;
 namespace Microsoft.UI.Xaml.Controls;
+using Windows = global::Windows;
 public static partial class CalendarViewMarkup
 {
 	[MarkupExtension]

@@ -1,5 +1,7 @@
 #pragma warning restore
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 public static partial class CalendarViewMarkup
 {
 		[Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]

@@ -17,6 +17,8 @@ using Uno.Extensions.Markup.Internals;
 using Microsoft.UI.Xaml.Controls;
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	public static partial class CalendarViewStyleMarkup
 	{
 		/// <summary>

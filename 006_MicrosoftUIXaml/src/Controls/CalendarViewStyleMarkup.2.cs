@@ -19,6 +19,7 @@ using Microsoft.UI.Text;
 
 
 namespace Microsoft.UI.Xaml.Controls;
+using Windows = global::Windows;
 
 public static partial class CalendarViewStyleMarkup
 {

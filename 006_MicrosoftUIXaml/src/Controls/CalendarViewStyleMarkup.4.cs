@@ -5,6 +5,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Controls;
+using Windows = global::Windows;
 
 public static partial class CalendarViewStyleMarkup
 {

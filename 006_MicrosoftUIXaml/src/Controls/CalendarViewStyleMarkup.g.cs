@@ -13,6 +13,7 @@ using Microsoft.UI.Xaml.Markup;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+    using System = global::System;
     [global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
     public static partial class CalendarViewStyleMarkup
     {

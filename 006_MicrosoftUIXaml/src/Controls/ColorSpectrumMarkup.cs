@@ -9,6 +9,7 @@ using Uno.Extensions.Markup.Internals;
 using Windows.UI;
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public static class ColorSpectrumMarkup
 	{
 		/// <summary>

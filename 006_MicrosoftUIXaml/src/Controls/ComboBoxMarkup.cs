@@ -6,6 +6,7 @@ using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+    using Windows = global::Windows;
     /// <summary>
     /// Fluent extension methods for ComboBox. Every method assigns or binds one property and
     /// returns the same element, so calls can be chained while a screen is built in code. Each
@@ -47,7 +48,7 @@ namespace Microsoft.UI.Xaml.Controls
             // As with the delegate overload, the item argument is always default(TItem). Only the
             // created root of type TRoot is a real instance, so configureRoot has to do its work
             // on the root and use the item parameter only for typing bindings.
-            element.HeaderTemplate = Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default, root)!);
+            element.HeaderTemplate = Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default, root));
             // The template is stored on HeaderTemplate. It replaces any header template set
             // earlier in the chain, because the last assignment wins.
             return element;
@@ -94,7 +95,7 @@ namespace Microsoft.UI.Xaml.Controls
         public static global::Microsoft.UI.Xaml.Controls.ComboBox ItemTemplate<TItem, TRoot>(this global::Microsoft.UI.Xaml.Controls.ComboBox element, global::System.Action<TItem?, TRoot> configureRoot)
             where TRoot : global::Microsoft.UI.Xaml.UIElement, new()
         {
-            ((global::Microsoft.UI.Xaml.Controls.ItemsControl)(object)element).ItemTemplate = Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default, root)!);
+            ((global::Microsoft.UI.Xaml.Controls.ItemsControl)(object)element).ItemTemplate = Uno.Extensions.Markup.DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default, root));
             // The item argument given to configureRoot is always default, so only the root is a
             // real object. A second ItemTemplate call in the same chain replaces this template.
             return element;

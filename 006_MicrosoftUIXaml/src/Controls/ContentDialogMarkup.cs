@@ -10,6 +10,7 @@ using Uno.Extensions.Markup.Internals;
 using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml;
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 /// <summary>
 /// Fluent setters for a ContentDialog. Each property comes in four forms: a direct value, a builder

@@ -73,7 +73,7 @@ public static class ContentPresenterStyleMarkup
 	/// </summary>
 	[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
-	public static Uno.Extensions.Markup.StyleBuilder<T> BackgroundSizing<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::Microsoft.UI.Xaml.BackgroundSizing backgroundSizing)
+	public static Uno.Extensions.Markup.StyleBuilder<T> BackgroundSizing<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::Microsoft.UI.Xaml.Controls.BackgroundSizing backgroundSizing)
 		where T : global::Microsoft.UI.Xaml.Controls.ContentPresenter
 	{
 		// Records the BackgroundSizing value on the builder and returns the builder for chaining.
@@ -86,7 +86,7 @@ public static class ContentPresenterStyleMarkup
 	/// </summary>
 	[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
-	public static Uno.Extensions.Markup.StyleBuilder<T> BackgroundSizing<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.BackgroundSizing>> configureProperty)
+	public static Uno.Extensions.Markup.StyleBuilder<T> BackgroundSizing<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.BackgroundSizing>> configureProperty)
 		where T : global::Microsoft.UI.Xaml.Controls.ContentPresenter
 	{
 		// Begin property attributes

@@ -12,6 +12,8 @@ using System.CodeDom.Compiler;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+    using System = global::System;
+    using Windows = global::Windows;
     public static class ControlStyleMarkup 
     {
 		#region Background

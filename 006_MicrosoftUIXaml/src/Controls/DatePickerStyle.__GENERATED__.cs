@@ -13,6 +13,7 @@ using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	/// <summary>
 	/// Fluent style setters for DatePicker. Each property has a direct-value overload and an
 	/// overload taking a callback that configures an IDependencyPropertyBuilder. Every overload

@@ -20,6 +20,8 @@ using Colors = Microsoft.UI.Colors;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	public static class MonochromaticOverlayPresenterMarkup
 	{
 		[MarkupExtension]
@@ -89,6 +91,7 @@ namespace Microsoft.UI.Xaml.Controls
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public static class OrientedVirtualizingPanelMarkup
 	{
 		[MarkupExtension]

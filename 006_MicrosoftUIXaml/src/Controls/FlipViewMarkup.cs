@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 using Uno;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Xaml;
-using MiveNix.Xaml.Input;
 
 namespace Microsoft.UI.Xaml.Controls
 {
@@ -45,14 +43,14 @@ namespace Microsoft.UI.Xaml.Controls
 		/// </summary>
 		[MarkupExtension]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
-		public static TControl Template<TControl>(this TControl element, Func<global::Microsoft.UI.Xaml.UIElement> controlTemplateDelegate) where TControl : global::Microsoft.UI.Xaml.Controls.FlipView => element.Set(global::Microsoft.UI.Xaml.Controls.FlipView.TemplateProperty, global::Uno.Extensions.Markup.DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)));
+		public static TControl Template<TControl>(this TControl element, Func<global::Microsoft.UI.Xaml.UIElement> controlTemplateDelegate) where TControl : global::Microsoft.UI.Xaml.Controls.FlipView { element.Template = global::Uno.Extensions.Markup.DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)); return element; }
 
 		/// <summary>
 		/// Gets or sets a value that determines whether animations should be used for all forms of navigation, including touch swipe navigation.
 		/// </summary>
 		[MarkupExtension]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
-		public static T UseTouchAnimationsForAllNavigation<T>(this T element, bool useTouchAnimationsForAllNavigation) where T : global::Microsoft.UI.Xaml.Controls.FlipView => element.Set(global::Microsoft.UI.Xaml.Controls.FlipView.UseTouchAnimationsForAllNavigationProperty, useTouchAnimationsForAllNavigation, (e, v) => e.UseTouchAnimationsForAllNavigation = v);
+		public static T UseTouchAnimationsForAllNavigation<T>(this T element, bool useTouchAnimationsForAllNavigation) where T : global::Microsoft.UI.Xaml.Controls.FlipView { element.UseTouchAnimationsForAllNavigation = useTouchAnimationsForAllNavigation; return element; }
 
 		/// <summary>
 		/// Gets or sets a value that determines whether animations should be used for all forms of navigation, including touch swipe navigation.

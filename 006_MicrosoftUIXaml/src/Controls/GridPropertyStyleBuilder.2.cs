@@ -6,6 +6,7 @@ using Uno.Extensions.Markup;
 using System.CodeDom.Compiler;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 public class GridPropertyStyleBuilder<T> where T : DependencyObject
 {

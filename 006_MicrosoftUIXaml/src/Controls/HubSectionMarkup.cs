@@ -2,6 +2,7 @@ using System;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	/// <summary>
 	/// Fluent extension methods for HubSection: each setter assigns or binds one property and
 	/// returns the same element, so calls can be chained while a screen is built in code.

@@ -2,6 +2,7 @@ using System;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	/// <summary>
 	/// Fluent extension methods for HyperlinkButton: each one assigns or binds a single property
 	/// and returns the same element so calls can be chained.

@@ -3,11 +3,8 @@
 #pragma warning disable __UNO_MARKUP_0001__
 #pragma warning disable 1591
 
-namespace Microsoft.UI.Xaml.Controls
-{
 	using Uno.Extensions.Markup;
 	using Uno.Extensions.Markup.Internals;
-	using Uno.Extensions.Markup.Xaml;
 	using Microsoft.UI.Xaml;
 	using Microsoft.UI.Xaml.Controls;
 	using Microsoft.UI.Xaml.Controls.Primitives;
@@ -17,6 +14,8 @@ namespace Microsoft.UI.Xaml.Controls
 	using Windows.Foundation;
 	using Windows.UI;
 	using System.CodeDom.Compiler;
+namespace Microsoft.UI.Xaml.Controls
+{
 
 	public static class HyperlinkButtonStyleMarkup
 	{

@@ -10,6 +10,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 using System.CodeDom.Compiler;
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 public static class ImageIconSourceMarkup
 {
 

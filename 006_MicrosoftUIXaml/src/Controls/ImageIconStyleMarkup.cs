@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using Microsoft.UI.Xaml.Media;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 public static class ImageIconStyleMarkup
 {

@@ -2,6 +2,7 @@ using System;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	/// <summary>
 	/// Fluent extension methods for InfoBadge: each one sets or binds one property and returns the
 	/// same element for chaining.

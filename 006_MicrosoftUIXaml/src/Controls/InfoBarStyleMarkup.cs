@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using Uno.Extensions.Markup.Internals;
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 public static class InfoBarStyleMarkup
 {
 	[MarkupExtension]

@@ -4,6 +4,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Controls;
+using Windows = global::Windows;
 
 /// <summary>
 /// Style setters for ItemsRepeater. Each property has a plain-value overload and a binding

@@ -5,11 +5,11 @@ using Uno.Extensions.Markup.Internals;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Data;
 using Uno.Extensions.Markup;
-using Uno.Extensions.Markup.RuntimeHelpers;
 using Uno;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using Windows = global::Windows;
 	partial class ItemsRepeaterMarkup
 	{
 		#region Background

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Uno.Extensions.Markup.Internals;
 using Microsoft.UI.Xaml.Markup;
 using Uno.Extensions.Markup;
-using Uno.Extensions.Markup.RuntimeHelpers;
 using Microsoft.UI.Xaml.Data;
 using Uno;
 

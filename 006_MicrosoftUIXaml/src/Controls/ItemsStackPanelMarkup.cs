@@ -6,7 +6,6 @@ using Uno.Extensions.Markup.Internals;
 using Uno.Extensions.Markup;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls.Primitives;
-using Microsoft.UI.Xaml.Controls.Presenters;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Input;

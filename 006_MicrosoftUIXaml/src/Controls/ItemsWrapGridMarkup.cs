@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 /// <summary>
 /// Extensions for ItemsWrapGrid

@@ -9,16 +9,14 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Windows.UI.Text;
 using Uno.Extensions;
 using Uno.Extensions.Markup;
-using Uno.Extensions.Markup.UI;
-using Uno.Extensions.Markup.UI.Controls;
 using Uno.Extensions.Markup.Internals;
 using ResourceDictionary = Microsoft.UI.Xaml.ResourceDictionary;
 using Microsoft.UI.Xaml.Data;
-using Uno.Extensions.Markup.UI.Xaml;
 using Uno.Disposables;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public static partial class ListPickerFlyoutMarkup
 	{
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

@@ -5,6 +5,7 @@ using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+    using System = global::System;
     /// <summary>
     /// Fluent helpers for ListViewBase. Each call returns the control it was given so calls can be
     /// chained. The generic T overloads keep the caller's derived type through the chain. The

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Mixins;
-using Uno.Extensions.Markup.Windows;
-using Uno.Extensions.Markup.Windows.Mixins;
 using Windows.UI;
 using global::Microsoft.UI.Xaml;
 using global::Microsoft.UI.Xaml.Controls.Primitives;
@@ -12,6 +9,7 @@ using global::Microsoft.UI.Xaml.Media;
 using global::Microsoft.UI.Xaml.Navigation;
 
 namespace Microsoft.UI.Xaml.Controls;
+using Windows = global::Windows;
 
 public static partial class ListViewItemPresenterMarkup
 {

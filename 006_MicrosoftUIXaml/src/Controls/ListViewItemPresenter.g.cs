@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Parsing;
 namespace Microsoft.UI.Xaml.Controls
 {
 	/// <summary>
@@ -385,6 +384,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public static T SelectedForeground<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, global::Microsoft.UI.Xaml.Media.Brush> convertDelegate, [CallerArgumentExpression("propertyBinding")] string? propertyBindingExpression = default)
 			where T : global::Microsoft.UI.Xaml.Controls.Primitives.ListViewItemPresenter =>
 				element.SelectedForeground(b => b.Binding<TSource>(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
+#if false // built once: the same overload is in ListViewItemPresenterMarkup.7.cs
 		/// <summary>
 		/// Sets the SelectedInnerBorderBrush property
 		/// </summary>
@@ -398,5 +398,6 @@ namespace Microsoft.UI.Xaml.Controls
 			element.SelectedInnerBorderBrush = selectedInnerBorderBrush;
 			return element;
 		}
+#endif
 	}
 }

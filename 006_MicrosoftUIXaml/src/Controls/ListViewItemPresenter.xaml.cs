@@ -5,6 +5,8 @@ using Microsoft.UI.Xaml.Media;
 using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 
 public static partial class ListViewItemPresenterStyleMarkup
 {

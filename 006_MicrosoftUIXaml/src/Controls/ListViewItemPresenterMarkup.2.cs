@@ -9,11 +9,12 @@ using Microsoft.UI.Xaml.Media;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using Uno.Extensions.Markup;
-using MiveNix.Extensions;
 using Windows.UI;
 using Microsoft.UI.Xaml.Data;
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	/// <summary>
 	/// Provides a collection of extension methods to fluently construct <see cref="Microsoft.UI.Xaml.Controls.Primitives.ListViewItemPresenter"/> in Xaml Markup style
 	/// </summary>

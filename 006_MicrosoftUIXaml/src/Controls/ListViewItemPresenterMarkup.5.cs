@@ -14,6 +14,8 @@ using Windows.UI;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	public static partial class ListViewItemPresenterMarkup
 	{
 		[Uno.Extensions.Markup.Internals.MarkupExtension]

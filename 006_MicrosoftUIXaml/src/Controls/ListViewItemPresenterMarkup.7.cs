@@ -6,6 +6,8 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 public static partial class ListViewItemPresenterMarkup
 {
 	[MarkupExtension]

@@ -4,6 +4,7 @@ using System.CodeDom.Compiler;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public static partial class ListViewItemPresenterMarkup
 	{
 		/// <summary>

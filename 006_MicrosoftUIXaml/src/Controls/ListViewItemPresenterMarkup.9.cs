@@ -1,5 +1,7 @@
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	public static partial class ListViewItemPresenterMarkup
 	{
 		[Uno.Extensions.Markup.Internals.MarkupExtension]

@@ -8,6 +8,8 @@ using System;
 using System.CodeDom.Compiler;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 
 public static partial class ListViewItemPresenterStyleMarkup
 {

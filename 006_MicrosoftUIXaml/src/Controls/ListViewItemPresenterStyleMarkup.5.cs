@@ -14,7 +14,6 @@ using Uno.Extensions;
 
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Windows;
 namespace Microsoft.UI.Xaml.Controls
 {
 	public static partial class ListViewItemPresenterStyleMarkup

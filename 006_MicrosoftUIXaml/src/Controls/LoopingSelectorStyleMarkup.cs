@@ -18,10 +18,6 @@ using System.CodeDom.Compiler;
 using Uno.Extensions.Markup.Internals;
 #endif
 using Uno.Extensions.Markup;
-using MiveNix.Xaml;
-using MiveNix.Converters;
-using MiveNix.DataBinding;
-using MiveNix.Media;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;

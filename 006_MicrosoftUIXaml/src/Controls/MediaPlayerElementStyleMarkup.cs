@@ -7,7 +7,6 @@ using System;
 using System.CodeDom.Compiler;
 using Microsoft.UI.Xaml.Media.Animation;
 using System.Numerics;
-using Uno.Extensions.Markup.Xaml;
 using Microsoft.UI.Input;
 using Microsoft.UI.Text;
 using Windows.System;
@@ -24,6 +23,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml;
 namespace Microsoft.UI.Xaml.Controls
 {
+    using System = global::System;
     public static class MediaPlayerElementStyleMarkup
     {
 		[MarkupExtension]

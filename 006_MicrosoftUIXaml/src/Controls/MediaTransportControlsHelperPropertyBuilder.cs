@@ -6,6 +6,7 @@ using Microsoft.UI.Xaml.Controls;
 using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 public class MediaTransportControlsHelperPropertyBuilder
 {

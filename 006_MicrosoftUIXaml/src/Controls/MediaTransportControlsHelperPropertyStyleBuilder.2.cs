@@ -5,6 +5,7 @@ using Uno.Extensions.Markup;
 using System.CodeDom.Compiler;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 /// <summary>
 /// Allows adding property values to Style

@@ -11,6 +11,7 @@ using Windows.UI;
 using Windows.UI.Text;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 public  static class MenuBarStyleMarkup
 {

@@ -12,12 +12,12 @@ public static class ToggleMenuFlyoutItemMarkup
 	[MarkupExtension]
 	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static TControl Template<TControl>(this TControl element, Func<UIElement> controlTemplateDelegate) where TControl : global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem
-		=> element.Apply(e => ((global::Microsoft.UI.Xaml.Controls.Control)(object)e).Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)));
+		{ ((global::Microsoft.UI.Xaml.Controls.Control)(object)element).Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)); return element; }
 
 	[MarkupExtension]
 	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static T IsChecked<T>(this T element, bool isChecked) where T : global::Microsoft.UI.Xaml.Controls.ToggleMenuFlyoutItem
-		=> element.Apply(e => element.IsChecked = isChecked);
+		{ element.IsChecked = isChecked; return element; }
 
 	[MarkupExtension]
 	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Uno.Extensions.Markup;
-using Uno.Extensions.Markup.Collections;
-using Uno.Extensions.Markup.Builders;
 using Uno.Extensions.Markup.Internals;
 using Microsoft.UI.Input;
 using Microsoft.UI.Text;
@@ -20,7 +18,6 @@ using Windows.Storage;
 using Windows.Storage.Streams;
 using Windows.UI;
 using Windows.UI.Text;
-using Uno.Extensions.Markup.Setters;
 namespace Microsoft.UI.Xaml.Controls
 {
 	public static class MenuFlyoutMarkup

@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 /// <summary>Markup extensions for <see cref="MenuFlyoutSeparator" /></summary>
 public static class MenuFlyoutSeparatorMarkup

@@ -1,5 +1,6 @@
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public static class AutoSuggestBoxMarkup
 	{
 		[Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]

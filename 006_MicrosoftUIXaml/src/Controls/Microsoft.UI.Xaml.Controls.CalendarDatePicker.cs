@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Microsoft.Extensions.Logging;
 using Microsoft.UI.Input;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
@@ -22,11 +21,8 @@ using Microsoft.UI.Xaml.Markup;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 using Uno;
-using MiveNix;
-using MiveNix.Xaml;
-using MiveNix.Xaml.Controls;
-using MiveNix.Xaml.Markup;
 namespace Microsoft.UI.Xaml.Controls;
+using Windows = global::Windows;
 
 public static class CalendarDatePickerMarkup
 {

@@ -4,14 +4,14 @@ using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using System;
 using Uno.Extensions.Markup;
-using Uno.Extensions.Markup.Builders;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Internals.Expressions;
 using Windows.Foundation;
 using Windows.UI.Text;
  
  
 namespace Microsoft.UI.Xaml.Controls {
+    using System = global::System;
+    using Windows = global::Windows;
     public static partial class CalendarViewStyleMarkup {
         [MarkupExtension]
         [System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

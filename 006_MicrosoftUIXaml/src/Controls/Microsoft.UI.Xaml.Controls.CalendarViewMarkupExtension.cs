@@ -11,6 +11,8 @@ using Windows.Foundation;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	// Helpers
 	public static partial class CalendarViewMarkup
 	{

@@ -5,6 +5,7 @@ using Microsoft.UI.Xaml.Controls;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+    using System = global::System;
     public class CanvasPropertyBuilder
     {
         private Microsoft.UI.Xaml.DependencyObject _element
@@ -307,6 +308,7 @@ namespace Microsoft.UI.Xaml.Controls
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public static class CanvasMarkup
 	{
 		[Uno.Extensions.Markup.Internals.MarkupExtension]

@@ -1,6 +1,8 @@
 using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 
 /// <summary>
 /// Style setters for CommandBar properties. Each property has a value overload and a

@@ -1,6 +1,7 @@
 using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 /// <summary>
 /// Style setters for ContentControl properties. Each property has a value overload and a

@@ -5,6 +5,7 @@ using Microsoft.UI.Xaml.Controls;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+    using System = global::System;
     public class ControlPropertyBuilder
     {
         private Microsoft.UI.Xaml.DependencyObject _element

@@ -1,11 +1,9 @@
 using System.CodeDom.Compiler;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Microsoft.UI.Xaml.Controls.Markup.Internals;
 using System.Diagnostics.CodeAnalysis;
 using System;
 using Microsoft.UI.Xaml;
-using Microsoft.UI.Xaml.Accessibility;
 using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Automation.Provider;

@@ -1,8 +1,9 @@
 namespace Microsoft.UI.Xaml.Controls
 {
+    using Windows = global::Windows;
     using System;
-    using System.Runtime.CompilerServices;
-    using System.CodeDom.Compiler;
+    using global::System.Runtime.CompilerServices;
+    using global::System.CodeDom.Compiler;
     using Uno.Extensions.Markup;
     using Uno.Extensions.Markup.Internals;
     using Microsoft.UI.Xaml.Controls;

@@ -13,7 +13,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.RuntimeHelpers;
 
 namespace Microsoft.UI.Xaml.Controls
 {
@@ -23,13 +22,13 @@ namespace Microsoft.UI.Xaml.Controls
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T Data<T>(this T element, Microsoft.UI.Xaml.Media.Geometry data)
 			where T: global::Microsoft.UI.Xaml.Controls.PathIconSource
-			=> ApplyResourceOverrides(element, data, nameof(Data));
+			{ ResourceObserver.SetResourceParent(data, element); element.Data = data; return element; }
 
 		[MarkupExtension]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T Data<T>(this T element, string path)
 			where T: global::Microsoft.UI.Xaml.Controls.PathIconSource
-			=>  ApplyResourceOverrides(element, (Microsoft.UI.Xaml.Media.Geometry)XamlBindingHelper.ConvertValue(typeof(Microsoft.UI.Xaml.Media.Geometry), path), nameof(Data));
+			{ element.Data = (Microsoft.UI.Xaml.Media.Geometry)XamlBindingHelper.ConvertValue(typeof(Microsoft.UI.Xaml.Media.Geometry), path); return element; }
 
 
 		[MarkupExtension]

@@ -5,7 +5,6 @@ using global::Microsoft.UI.Xaml;
 using global::Microsoft.UI.Xaml.Controls;
 using global::Microsoft.UI.Xaml.Input;
 using global::Windows.UI;
-using global::MiveNix.Toolkit;
 using global::Microsoft.UI.Xaml.Markup;
 
 namespace Microsoft.UI.Xaml.Controls

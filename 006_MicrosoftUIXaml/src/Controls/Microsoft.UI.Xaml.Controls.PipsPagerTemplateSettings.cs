@@ -12,10 +12,10 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.RuntimeHelpers;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public static class PipsPagerTemplateSettingsMarkup
 	{
 		[MarkupExtension]

@@ -7,6 +7,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	/// <summary>
 	/// Every method here sets one property on the element passed in and returns that same element,
 	/// so calls can be chained; nothing is copied or wrapped.

@@ -85,7 +85,7 @@ namespace Microsoft.UI.Xaml.Controls
 		{
 			// The cast is to the same enum type as the parameter; the channel value is assigned
 			// unchanged.
-			element.ColorChannel = (Microsoft.UI.Xaml.Controls.Primitives.ColorPickerHsvChannel)colorChannel;
+			element.ColorChannel = (Microsoft.UI.Xaml.Controls.ColorPickerHsvChannel)colorChannel;
 			return element;
 		}
 

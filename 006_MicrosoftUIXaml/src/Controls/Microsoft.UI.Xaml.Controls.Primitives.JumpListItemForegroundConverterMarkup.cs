@@ -10,6 +10,7 @@ using Microsoft.UI.Xaml.Media;
 using Windows.UI;
 namespace Microsoft.UI.Xaml.Controls
 {
+	using Windows = global::Windows;
 	public static class JumpListItemForegroundConverterMarkup
 	{
 		#region Disabled DependencyProperty

@@ -9,10 +9,6 @@ using System.Collections.Generic;
 using Windows.Foundation;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Data;
-using Uno.Extensions.Markup.Input;
-using Uno.Extensions.Markup.Media;
-using Uno.Extensions.Markup.Xaml;
 using static Uno.Extensions.Markup.DataTemplateHelpers;
 
 using System.Collections.Generic;

@@ -3,6 +3,7 @@ using Microsoft.UI.Xaml.Data;
 using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 public static class TimePickerFlyoutPresenterMarkup
 {

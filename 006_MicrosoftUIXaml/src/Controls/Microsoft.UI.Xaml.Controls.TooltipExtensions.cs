@@ -5,7 +5,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Internals.Converters;
 using Microsoft.UI.Xaml.Controls;
 
 namespace Microsoft.UI.Xaml.Controls

@@ -1,10 +1,10 @@
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
-using System.CodeDom.Compiler;
+using global::System.CodeDom.Compiler;
 using Microsoft.UI.Xaml;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Xaml;
 
 /// <summary>
 /// XamlControlsResourcesMarkup is a static class with extension methods for each attached or dependency property on a XamlControlsResources.

@@ -17,10 +17,6 @@ using System.CodeDom.Compiler;
 using Uno.Extensions.Markup.Internals;
 #endif
 using Uno.Extensions.Markup;
-using MiveNix.Xaml;
-using MiveNix.Converters;
-using MiveNix.DataBinding;
-using MiveNix.Media;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
@@ -44,6 +40,7 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using Windows = global::Windows;
 	public static partial class MonochromaticOverlayPresenterStyleMarkup
 	{
 		/// <summary>Sets the ReplacementColor dependency property on the parent Style.</summary>

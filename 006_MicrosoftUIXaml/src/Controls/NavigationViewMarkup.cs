@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using Uno.Extensions.Markup.Internals;
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 /// <summary>
 /// Fluent extension methods for NavigationView. Each setter returns the same element it was given,
 /// so calls can be chained. Most properties come in four overloads: a plain value, a builder

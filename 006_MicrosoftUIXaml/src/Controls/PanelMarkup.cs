@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Uno.Extensions.Markup;
-using Uno.Extensions.Markup.Collections;
-using Uno.Extensions.Markup.Builders;
 using Uno.Extensions.Markup.Internals;
 using Microsoft.UI.Input;
 using Microsoft.UI.Text;
@@ -20,10 +18,10 @@ using Windows.Storage;
 using Windows.Storage.Streams;
 using Windows.UI;
 using Windows.UI.Text;
-using Uno.Extensions.Markup.Setters;
 using Microsoft.UI.Xaml.Media.Animation;
 namespace Microsoft.UI.Xaml.Controls
 {
+	using Windows = global::Windows;
 	public static class PanelMarkup
 	{
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

@@ -3,9 +3,6 @@ using System.CodeDom.Compiler;
 using System.Numerics;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Internals.Outlets;
-using Uno.Extensions.Markup.WeakRefs;
-using Uno.Extensions.Markup.Windows.Xaml;
 
 namespace Microsoft.UI.Xaml.Controls
 {

@@ -3,6 +3,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Controls;
+using Windows = global::Windows;
 
 /// <summary>
 /// Every PasswordBox property gets a pair of overloads. One stores a fixed value in the style

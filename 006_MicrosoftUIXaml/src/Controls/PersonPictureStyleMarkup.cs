@@ -13,6 +13,8 @@ using Microsoft.UI.Xaml.Media;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	/// <summary>
 	/// Style markup extensions for Microsoft.UI.Xaml.Controls.PersonPicture
 	/// </summary>

@@ -1,7 +1,6 @@
 using System;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using MiveNix.Markup;
 using Windows.UI;
 using Microsoft.UI.Text;
 using Microsoft.UI.Xaml.Media;
@@ -11,13 +10,13 @@ using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Shapes;
 using Windows.Foundation;
-using MiveNix;
 using Uno.Extensions.Markup;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Input;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Composition;
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 /// <summary>
 /// Fluent helpers for PivotHeaderItem; each method sets one template and returns the element for

@@ -16,7 +16,7 @@ public static class PivotItemMarkup
 	/// <param name="dataTemplateDelegate">Delegate to specify how to create the root DataTemplate </param>
 	[MarkupExtension]
 	public static PivotItem ContentTemplate<TItem>(this PivotItem element, Func<TItem, UIElement> dataTemplateDelegate)
-		=> element.Set(_ => _.ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default)));
+		{ element.ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default)); return element; }
 
 	/// <summary>
 	/// Sets a <see cref="DataTemplate" /> that specifies the visualization of the data object in the <see cref="PivotItem"/>
@@ -24,7 +24,7 @@ public static class PivotItemMarkup
 	/// <param name="dataTemplateDelegate">Delegate to specify how to create the root DataTemplate </param>
 	[MarkupExtension]
 	public static PivotItem ContentTemplate(this PivotItem element, Func<UIElement> dataTemplateDelegate)
-		=> element.Set(_ => _.ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate()));
+		{ element.ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate()); return element; }
 
 	/// <summary>
 	/// Sets a <see cref="DataTemplate" /> that specifies the visualization of the data object in the <see cref="PivotItem"/>
@@ -33,7 +33,7 @@ public static class PivotItemMarkup
 	[MarkupExtension]
 	public static PivotItem ContentTemplate<TItem, TRoot>(this PivotItem element, Action<TItem, TRoot> configureRoot)
 			where TRoot : UIElement, new()
-		=> element.Set(_ => _.ContentTemplate = DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default, root)));
+		{ element.ContentTemplate = DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default, root)); return element; }
 	#endregion
 
 
@@ -44,7 +44,7 @@ public static class PivotItemMarkup
 	[MarkupExtension]
 	public static TControl Template<TControl>(this TControl element, Func<UIElement> controlTemplateDelegate)
 		where TControl : PivotItem
-		=> element.Set(_ => _.Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)));
+		{ element.Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)); return element; }
 
 	#region Header Markup
 
@@ -52,8 +52,11 @@ public static class PivotItemMarkup
 	/// Sets the <see cref="PivotItem.Header"/> of the PivotItem
 	/// </summary>
 	[MarkupExtension]
-	public static T Header<T>(this T element, object header) where T : PivotItem =>
-		element.Set(_ => _.Header = header);
+	public static T Header<T>(this T element, object header) where T : PivotItem
+	{
+		element.Header = header;
+		return element;
+	}
 
 	/// <summary>
 	/// Sets the <see cref="PivotItem.Header"/> of the PivotItem

@@ -75,7 +75,7 @@ namespace Microsoft.UI.Xaml.Controls;
 
             var b = DependencyPropertyBuilder<PivotSlideInAnimationGroup>.Instance;
             configureProperty(b);
-            b.SetBinding(_element, Pivot.SlideInAnimationGroupProperty, nameof(Pivot.SlideInAnimationGroup));
+            b.SetBinding(_element, Pivot.SlideInAnimationGroupProperty, "SlideInAnimationGroup");
             return this;
         }
 

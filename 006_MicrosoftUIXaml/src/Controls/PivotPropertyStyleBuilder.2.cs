@@ -5,6 +5,7 @@ using Uno.Extensions.Markup;
 using System.CodeDom.Compiler;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
     /// <summary>
     /// Allows adding property values to Style
@@ -28,7 +29,7 @@ namespace Microsoft.UI.Xaml.Controls;
                 throw new Exception("The StyleBuilder is null or has not been set.");
             }
 
-            _builder.Add(Microsoft.UI.Xaml.Controls.Pivot.SlideInAnimationGroupProperty, nameof(Microsoft.UI.Xaml.Controls.Pivot.SlideInAnimationGroup), slideInAnimationGroup);
+            _builder.Add(Microsoft.UI.Xaml.Controls.Pivot.SlideInAnimationGroupProperty, "SlideInAnimationGroup", slideInAnimationGroup);
             return this;
         }
 
@@ -40,7 +41,7 @@ namespace Microsoft.UI.Xaml.Controls;
                 throw new Exception("The StyleBuilder is null or has not been set.");
             }
 
-            _builder.Add(Microsoft.UI.Xaml.Controls.Pivot.SlideInAnimationGroupProperty, nameof(Microsoft.UI.Xaml.Controls.Pivot.SlideInAnimationGroup), "SlideInAnimationGroup", configureProperty);
+            _builder.Add(Microsoft.UI.Xaml.Controls.Pivot.SlideInAnimationGroupProperty, "SlideInAnimationGroup", "SlideInAnimationGroup", configureProperty);
             return this;
         }
 

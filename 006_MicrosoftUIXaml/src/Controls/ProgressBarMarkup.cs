@@ -18,7 +18,7 @@ public static class ProgressBarMarkup
 	[MarkupExtension]
 	public static TControl Template<TControl>(this TControl element, Func<UIElement> controlTemplateDelegate)
 		where TControl : ProgressBar
-		=> element.Set(_ => _.Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)));
+		{ element.Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)); return element; }
 	#endregion
 
 
@@ -28,8 +28,11 @@ public static class ProgressBarMarkup
 	/// Sets whether the <see cref="ProgressBar.IsIndeterminate"/> of the ProgressBar
 	/// </summary>
 	[MarkupExtension]
-	public static T IsIndeterminate<T>(this T element, bool isIndeterminate) where T : ProgressBar =>
-		element.Set(_ => _.IsIndeterminate = isIndeterminate);
+	public static T IsIndeterminate<T>(this T element, bool isIndeterminate) where T : ProgressBar
+	{
+		element.IsIndeterminate = isIndeterminate;
+		return element;
+	}
 
 	/// <summary>
 	/// Sets whether the <see cref="ProgressBar.IsIndeterminate"/> of the ProgressBar
@@ -74,8 +77,11 @@ public static class ProgressBarMarkup
 	/// Sets whether the <see cref="ProgressBar.ShowError"/> of the ProgressBar
 	/// </summary>
 	[MarkupExtension]
-	public static T ShowError<T>(this T element, bool showError) where T : ProgressBar =>
-		element.Set(_ => _.ShowError = showError);
+	public static T ShowError<T>(this T element, bool showError) where T : ProgressBar
+	{
+		element.ShowError = showError;
+		return element;
+	}
 
 	/// <summary>
 	/// Sets whether the <see cref="ProgressBar.ShowError"/> of the ProgressBar
@@ -119,8 +125,11 @@ public static class ProgressBarMarkup
 	/// Sets whether the <see cref="ProgressBar.ShowPaused"/> of the ProgressBar
 	/// </summary>
 	[MarkupExtension]
-	public static T ShowPaused<T>(this T element, bool showPaused) where T : ProgressBar =>
-		element.Set(_ => _.ShowPaused = showPaused);
+	public static T ShowPaused<T>(this T element, bool showPaused) where T : ProgressBar
+	{
+		element.ShowPaused = showPaused;
+		return element;
+	}
 
 	/// <summary>
 	/// Sets whether the <see cref="ProgressBar.ShowPaused"/> of the ProgressBar

@@ -2,6 +2,7 @@ using Microsoft.UI.Xaml.Controls;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+   using System = global::System;
    /// <summary>
    /// Every extension here sets or binds one ProgressRing property and returns the same element, so
    /// calls can be chained while building the tree in code.

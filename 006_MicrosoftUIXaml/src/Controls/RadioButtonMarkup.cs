@@ -2,6 +2,7 @@ using Microsoft.UI.Xaml.Controls;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+   using System = global::System;
    /// <summary>
    /// Fluent setters and binders for RadioButton; the ContentTemplate overloads accept and return
    /// RadioButton itself, so chaining after them loses any more derived type, unlike the generic

@@ -10,7 +10,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
-using Microsoft.UI.Xaml.Input.InputConverter;
 using Microsoft.UI.Xaml.Media;
 using Windows.UI.ViewManagement;
 using Windows.Foundation;

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 /// <summary>
 /// Each helper returns the same element it was given, typed as the caller's own RatingControl
 /// subtype, so calls can be chained without casts.

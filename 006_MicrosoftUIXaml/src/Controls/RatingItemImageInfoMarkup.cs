@@ -1,5 +1,6 @@
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	/// <summary>
 	/// Fluent setters for the five image slots of RatingItemImageInfo: Image, PlaceholderImage,
 	/// PointerOverImage, PointerOverPlaceholderImage and UnsetImage, plus DisabledImage. Each slot
@@ -19,10 +20,11 @@ namespace Microsoft.UI.Xaml.Controls
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T DisabledImage<T>(this T element, global::Microsoft.UI.Xaml.Media.ImageSource disabledImage)
 			where T : global::Microsoft.UI.Xaml.Controls.RatingItemImageInfo
-			=> element.With(
-				x => global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)disabledImage, (global::Microsoft.UI.Xaml.DependencyObject)x),
-				x => x.DisabledImage = disabledImage
-			);
+			{
+				global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)disabledImage, (global::Microsoft.UI.Xaml.DependencyObject)element);
+				element.DisabledImage = disabledImage;
+				return element;
+			}
 
 		[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -135,10 +137,11 @@ namespace Microsoft.UI.Xaml.Controls
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T Image<T>(this T element, global::Microsoft.UI.Xaml.Media.ImageSource image)
 			where T : global::Microsoft.UI.Xaml.Controls.RatingItemImageInfo
-			=> element.With(
-				x => global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)image, (global::Microsoft.UI.Xaml.DependencyObject)x),
-				x => x.Image = image
-			);
+			{
+				global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)image, (global::Microsoft.UI.Xaml.DependencyObject)element);
+				element.Image = image;
+				return element;
+			}
 
 		[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -231,10 +234,11 @@ namespace Microsoft.UI.Xaml.Controls
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T PlaceholderImage<T>(this T element, global::Microsoft.UI.Xaml.Media.ImageSource placeholderImage)
 			where T : global::Microsoft.UI.Xaml.Controls.RatingItemImageInfo
-			=> element.With(
-				x => global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)placeholderImage, (global::Microsoft.UI.Xaml.DependencyObject)x),
-				x => x.PlaceholderImage = placeholderImage
-			);
+			{
+				global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)placeholderImage, (global::Microsoft.UI.Xaml.DependencyObject)element);
+				element.PlaceholderImage = placeholderImage;
+				return element;
+			}
 
 		[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -322,10 +326,11 @@ namespace Microsoft.UI.Xaml.Controls
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T PointerOverImage<T>(this T element, global::Microsoft.UI.Xaml.Media.ImageSource pointerOverImage)
 			where T : global::Microsoft.UI.Xaml.Controls.RatingItemImageInfo
-			=> element.With(
-				x => global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)pointerOverImage, (global::Microsoft.UI.Xaml.DependencyObject)x),
-				x => x.PointerOverImage = pointerOverImage
-			);
+			{
+				global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)pointerOverImage, (global::Microsoft.UI.Xaml.DependencyObject)element);
+				element.PointerOverImage = pointerOverImage;
+				return element;
+			}
 
 		[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -410,10 +415,11 @@ namespace Microsoft.UI.Xaml.Controls
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T PointerOverPlaceholderImage<T>(this T element, global::Microsoft.UI.Xaml.Media.ImageSource pointerOverPlaceholderImage)
 			where T : global::Microsoft.UI.Xaml.Controls.RatingItemImageInfo
-			=> element.With(
-				x => global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)pointerOverPlaceholderImage, (global::Microsoft.UI.Xaml.DependencyObject)x),
-				x => x.PointerOverPlaceholderImage = pointerOverPlaceholderImage
-			);
+			{
+				global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)pointerOverPlaceholderImage, (global::Microsoft.UI.Xaml.DependencyObject)element);
+				element.PointerOverPlaceholderImage = pointerOverPlaceholderImage;
+				return element;
+			}
 
 		[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -500,10 +506,11 @@ namespace Microsoft.UI.Xaml.Controls
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T UnsetImage<T>(this T element, global::Microsoft.UI.Xaml.Media.ImageSource unsetImage)
 			where T : global::Microsoft.UI.Xaml.Controls.RatingItemImageInfo
-			=> element.With(
-				x => global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)unsetImage, (global::Microsoft.UI.Xaml.DependencyObject)x),
-				x => x.UnsetImage = unsetImage
-			);
+			{
+				global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent((global::Microsoft.UI.Xaml.DependencyObject)unsetImage, (global::Microsoft.UI.Xaml.DependencyObject)element);
+				element.UnsetImage = unsetImage;
+				return element;
+			}
 
 		[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 		[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

@@ -2,6 +2,7 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 public class RelativePanelPropertyStyleBuilder<T> where T: Microsoft.UI.Xaml.DependencyObject
 {

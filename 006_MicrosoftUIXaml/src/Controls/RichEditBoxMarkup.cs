@@ -1,4 +1,3 @@
-namespace Microsoft.UI.Xaml.Controls;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
@@ -9,6 +8,9 @@ using Microsoft.UI.Xaml.Media;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 using Windows.UI;
+namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static class RichEditBoxMarkup

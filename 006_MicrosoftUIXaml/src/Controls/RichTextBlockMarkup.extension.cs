@@ -1,4 +1,6 @@
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 
 public static class RichTextBlockMarkup
 {

@@ -55,7 +55,7 @@ public static class RichTextBlockOverflowStyleMarkup
 	[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow> HasOverflowContent(this global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow> builder, global::System.Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<bool>> configureProperty)
-	 => builder.Add<bool>(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.HasOverflowContentProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.HasOverflowContent), markupName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.HasOverflowContent), configureProperty: configureProperty);
+	 => builder.Add<bool>(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.HasOverflowContentProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.HasOverflowContent), multiBindingToken: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.HasOverflowContent), configureProperty: configureProperty);
 
 	/// <summary>
 	/// Gets a value indicating whether the text of the source RichTextBlock is trimmed because of overflow.
@@ -101,7 +101,7 @@ public static class RichTextBlockOverflowStyleMarkup
 	[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow> IsTextTrimmed(this global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow> builder, global::System.Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<bool>> configureProperty)
-	 => builder.Add<bool>(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.IsTextTrimmedProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.IsTextTrimmed), markupName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.IsTextTrimmed), configureProperty: configureProperty);
+	 => builder.Add<bool>(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.IsTextTrimmedProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.IsTextTrimmed), multiBindingToken: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.IsTextTrimmed), configureProperty: configureProperty);
 
 	/// <summary>
 	/// Gets or sets the maximum number of lines displayed across linked RichTextBlocks.
@@ -142,7 +142,7 @@ public static class RichTextBlockOverflowStyleMarkup
 	[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow> MaxLines(this global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow> builder, global::System.Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<int>> configureProperty)
-	 => builder.Add<int>(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.MaxLinesProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.MaxLines), markupName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.MaxLines), configureProperty: configureProperty);
+	 => builder.Add<int>(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.MaxLinesProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.MaxLines), multiBindingToken: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.MaxLines), configureProperty: configureProperty);
 
 	/// <summary>
 	/// Gets or sets the RichTextBlockOverflow containing any overflow string which will be displayed in the TextBlock provided.
@@ -186,7 +186,7 @@ public static class RichTextBlockOverflowStyleMarkup
 	[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow> OverflowContentTarget(this global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow> builder, global::System.Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow>> configureProperty)
-	 => builder.Add<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow>(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.OverflowContentTargetProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.OverflowContentTarget), markupName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.OverflowContentTarget), configureProperty: configureProperty);
+	 => builder.Add<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow>(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.OverflowContentTargetProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.OverflowContentTarget), multiBindingToken: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.OverflowContentTarget), configureProperty: configureProperty);
 
 	/// <summary>
 	/// Gets or sets the distance between the border and its child element.
@@ -229,7 +229,7 @@ public static class RichTextBlockOverflowStyleMarkup
 	[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow> Padding(this global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow> builder, global::System.Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Thickness>> configureProperty)
-	 => builder.Add<global::Microsoft.UI.Xaml.Thickness>(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.PaddingProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.Padding), markupName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.Padding), configureProperty: configureProperty);
+	 => builder.Add<global::Microsoft.UI.Xaml.Thickness>(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.PaddingProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.Padding), multiBindingToken: nameof(global::Microsoft.UI.Xaml.Controls.RichTextBlockOverflow.Padding), configureProperty: configureProperty);
 
 	/// <summary>
 	/// Gets or sets the distance between the border and its child element using a uniform length.

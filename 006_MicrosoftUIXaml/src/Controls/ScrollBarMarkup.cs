@@ -7,7 +7,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
 using Uno.Extensions.Markup;
-using Uno.Extensions.Markup.Converters;
 using Uno.Extensions.Markup.Internals;
 using System.Runtime.CompilerServices;
 

@@ -52,7 +52,7 @@ public static class ScrollContentPresenterStyleMarkup
 	[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter> CanContentRenderOutsideBounds(this global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter> builder, global::System.Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<bool>> configureProperty)
-	 => builder.Add<bool>(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.CanContentRenderOutsideBoundsProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.CanContentRenderOutsideBounds), markupName: nameof(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.CanContentRenderOutsideBounds), configureProperty: configureProperty);
+	 => builder.Add<bool>(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.CanContentRenderOutsideBoundsProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.CanContentRenderOutsideBounds), multiBindingToken: nameof(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.CanContentRenderOutsideBounds), configureProperty: configureProperty);
 
 	/// <summary>
 	/// Gets or sets a value indicating whether the size of the content of this ContentPresenter is constrained to the size of the TemplatedParent.
@@ -97,5 +97,5 @@ public static class ScrollContentPresenterStyleMarkup
 	[global::Uno.Extensions.Markup.Internals.MarkupExtensionAttribute]
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter> SizesContentToTemplatedParent(this global::Uno.Extensions.Markup.StyleBuilder<global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter> builder, global::System.Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<bool>> configureProperty)
-	 => builder.Add<bool>(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.SizesContentToTemplatedParentProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.SizesContentToTemplatedParent), markupName: nameof(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.SizesContentToTemplatedParent), configureProperty: configureProperty);
+	 => builder.Add<bool>(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.SizesContentToTemplatedParentProperty, propertyName: nameof(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.SizesContentToTemplatedParent), multiBindingToken: nameof(global::Microsoft.UI.Xaml.Controls.ScrollContentPresenter.SizesContentToTemplatedParent), configureProperty: configureProperty);
 }

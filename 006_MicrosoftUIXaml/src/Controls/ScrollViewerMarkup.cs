@@ -50,67 +50,67 @@ public static class ScrollViewerMarkup
 	{
 		// Only arguments that were actually given are written. A null leaves that property at
 		// whatever value it already has, so this overload never resets a property to its default.
-		if (bringIntoViewOnFocusChange.IsNotNull())
+		if (bringIntoViewOnFocusChange is not null)
 		{
 			// The nullable is passed as an object, and a non-null nullable boxes to its underlying
 			// value, so the property receives a plain bool.
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.BringIntoViewOnFocusChangeProperty, bringIntoViewOnFocusChange);
 		}
-		if (canContentRenderOutsideBounds.IsNotNull())
+		if (canContentRenderOutsideBounds is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.CanContentRenderOutsideBoundsProperty, canContentRenderOutsideBounds);
 		}
-		if (horizontalScrollBarVisibility.IsNotNull())
+		if (horizontalScrollBarVisibility is not null)
 		{
 			// The same skip-on-null rule applies to the enum settings: null means leave the
 			// visibility unchanged, not set it to Auto.
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty, horizontalScrollBarVisibility);
 		}
-		if (horizontalScrollMode.IsNotNull())
+		if (horizontalScrollMode is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollModeProperty, horizontalScrollMode);
 		}
-		if (isDeferredScrollingEnabled.IsNotNull())
+		if (isDeferredScrollingEnabled is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.IsDeferredScrollingEnabledProperty, isDeferredScrollingEnabled);
 		}
-		if (isHorizontalRailEnabled.IsNotNull())
+		if (isHorizontalRailEnabled is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.IsHorizontalRailEnabledProperty, isHorizontalRailEnabled);
 		}
-		if (isHorizontalScrollChainingEnabled.IsNotNull())
+		if (isHorizontalScrollChainingEnabled is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.IsHorizontalScrollChainingEnabledProperty, isHorizontalScrollChainingEnabled);
 		}
-		if (isScrollInertiaEnabled.IsNotNull())
+		if (isScrollInertiaEnabled is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.IsScrollInertiaEnabledProperty, isScrollInertiaEnabled);
 		}
-		if (isVerticalRailEnabled.IsNotNull())
+		if (isVerticalRailEnabled is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.IsVerticalRailEnabledProperty, isVerticalRailEnabled);
 		}
-		if (isVerticalScrollChainingEnabled.IsNotNull())
+		if (isVerticalScrollChainingEnabled is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.IsVerticalScrollChainingEnabledProperty, isVerticalScrollChainingEnabled);
 		}
-		if (isZoomChainingEnabled.IsNotNull())
+		if (isZoomChainingEnabled is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.IsZoomChainingEnabledProperty, isZoomChainingEnabled);
 		}
-		if (isZoomInertiaEnabled.IsNotNull())
+		if (isZoomInertiaEnabled is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.IsZoomInertiaEnabledProperty, isZoomInertiaEnabled);
 		}
-		if (verticalScrollBarVisibility.IsNotNull())
+		if (verticalScrollBarVisibility is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, verticalScrollBarVisibility);
 		}
-		if (verticalScrollMode.IsNotNull())
+		if (verticalScrollMode is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollModeProperty, verticalScrollMode);
 		}
-		if (zoomMode.IsNotNull())
+		if (zoomMode is not null)
 		{
 			element.SetValue(global::Microsoft.UI.Xaml.Controls.ScrollViewer.ZoomModeProperty, zoomMode);
 		}

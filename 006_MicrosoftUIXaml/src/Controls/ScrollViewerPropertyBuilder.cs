@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public class ScrollViewerPropertyBuilder
 	{
 		private static ScrollViewerPropertyBuilder _instance;

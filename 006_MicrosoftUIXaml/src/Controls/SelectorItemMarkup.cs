@@ -32,32 +32,29 @@ namespace Microsoft.UI.Xaml.Controls
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static SelectorItem ContentTemplate<TItem>(
 			this SelectorItem element, Func<TItem, UIElement> dataTemplateDelegate)
-			=>
-			element.Apply(_ =>
 			{
 				((ContentControl) element).ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default));
-			});
+				return element;
+			}
 
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static SelectorItem ContentTemplate(
 			this SelectorItem element, Func<UIElement> dataTemplateDelegate)
-			=>
-			element.Apply(_ =>
 			{
 				((ContentControl) element).ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate());
-			});
+				return element;
+			}
 
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static SelectorItem ContentTemplate<TItem, TRoot>(
 			this SelectorItem element, Action<TItem, TRoot> configureRoot)
 			where TRoot : UIElement, new()
-			=>
-			element.Apply(_ =>
 			{
 				((ContentControl) element).ContentTemplate = DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default, root));
-			});
+				return element;
+			}
 		#endregion
 
 		#region Template
@@ -66,11 +63,10 @@ namespace Microsoft.UI.Xaml.Controls
 		public static TControl Template<TControl>(
 			this TControl element, Func<UIElement> controlTemplateDelegate)
 			where TControl : SelectorItem
-			=>
-			element.Apply(_ =>
 			{
 				((Control) element).Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl));
-			});
+				return element;
+			}
 		#endregion
 
 		#region IsSelected
@@ -79,21 +75,22 @@ namespace Microsoft.UI.Xaml.Controls
 		public static T IsSelected<T>(
 			this T element, bool isSelected)
 			where T : SelectorItem
-			=>
-			element.Apply(e => (e as SelectorItem).IsSelected = isSelected);
+			{
+				(element as SelectorItem).IsSelected = isSelected;
+				return element;
+			}
 		
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T IsSelected<T>(
 			this T element, Action<IDependencyPropertyBuilder<bool>> configureProperty)
 			where T : SelectorItem
-			=>
-			element.Apply(_ =>
 			{
 				var builder = DependencyPropertyBuilder<bool>.Instance;
 				configureProperty(builder);
 				builder.SetBinding(element, SelectorItem.IsSelectedProperty, "IsSelected");
-			});
+				return element;
+			}
 
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

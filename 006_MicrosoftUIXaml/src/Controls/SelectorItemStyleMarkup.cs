@@ -8,6 +8,7 @@ using Point = Windows.Foundation.Point;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public static class SelectorItemStyleMarkup
 	{
 		[MarkupExtension]

@@ -33,11 +33,10 @@ namespace Microsoft.UI.Xaml.Controls
 		public static Selector ItemsPanel<TItem>(
 			this Selector element, Action<TItem> configureItemsPanel = null)
 			where TItem : UIElement, new()
-			=>
-			element.Apply(_ =>
 			{
 				((ItemsControl) element).ItemsPanel = DataTemplateHelpers.ItemsPanelTemplate<TItem>(configureItemsPanel);
-			});
+				return element;
+			}
 		#endregion
 
 		#region ItemTemplate
@@ -45,32 +44,29 @@ namespace Microsoft.UI.Xaml.Controls
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static Selector ItemTemplate<TItem>(
 			this Selector element, Func<TItem, UIElement> dataTemplateDelegate)
-			=>
-			element.Apply(_ =>
 			{
 				((ItemsControl) element).ItemTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default));
-			});
+				return element;
+			}
 
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static Selector ItemTemplate(
 			this Selector element, Func<UIElement> dataTemplateDelegate)
-			=>
-			element.Apply(_ =>
 			{
 				((ItemsControl) element).ItemTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate());
-			});
+				return element;
+			}
 
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static Selector ItemTemplate<TItem, TRoot>(
 			this Selector element, Action<TItem, TRoot> configureRoot)
 			where TRoot : UIElement, new()
-			=>
-			element.Apply(_ =>
 			{
 				((ItemsControl) element).ItemTemplate = DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default, root));
-			});
+				return element;
+			}
 		#endregion
 
 		#region Template
@@ -79,11 +75,10 @@ namespace Microsoft.UI.Xaml.Controls
 		public static TControl Template<TControl>(
 			this TControl element, Func<UIElement> controlTemplateDelegate)
 			where TControl : Selector
-			=>
-			element.Apply(_ =>
 			{
 				((Control) element).Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl));
-			});
+				return element;
+			}
 		#endregion
 
 		#region IsSynchronizedWithCurrentItem
@@ -92,21 +87,22 @@ namespace Microsoft.UI.Xaml.Controls
 		public static T IsSynchronizedWithCurrentItem<T>(
 			this T element, bool? isSynchronizedWithCurrentItem)
 			where T : Selector
-			=>
-			element.Apply(e => (e as Selector).IsSynchronizedWithCurrentItem = isSynchronizedWithCurrentItem);
+			{
+				(element as Selector).IsSynchronizedWithCurrentItem = isSynchronizedWithCurrentItem;
+				return element;
+			}
 		
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T IsSynchronizedWithCurrentItem<T>(
 			this T element, Action<IDependencyPropertyBuilder<bool?>> configureProperty)
 			where T : Selector
-			=>
-			element.Apply(_ =>
 			{
 				var builder = DependencyPropertyBuilder<bool?>.Instance;
 				configureProperty(builder);
 				builder.SetBinding(element, Selector.IsSynchronizedWithCurrentItemProperty, "IsSynchronizedWithCurrentItem");
-			});
+				return element;
+			}
 
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -136,21 +132,22 @@ namespace Microsoft.UI.Xaml.Controls
 		public static T SelectedIndex<T>(
 			this T element, int selectedIndex)
 			where T : Selector
-			=>
-			element.Apply(e => (e as Selector).SelectedIndex = selectedIndex);
+			{
+				(element as Selector).SelectedIndex = selectedIndex;
+				return element;
+			}
 		
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T SelectedIndex<T>(
 			this T element, Action<IDependencyPropertyBuilder<int>> configureProperty)
 			where T : Selector
-			=>
-			element.Apply(_ =>
 			{
 				var builder = DependencyPropertyBuilder<int>.Instance;
 				configureProperty(builder);
 				builder.SetBinding(element, Selector.SelectedIndexProperty, "SelectedIndex");
-			});
+				return element;
+			}
 
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -180,21 +177,22 @@ namespace Microsoft.UI.Xaml.Controls
 		public static T SelectedItem<T>(
 			this T element, object selectedItem)
 			where T : Selector
-			=>
-			element.Apply(e => (e as Selector).SelectedItem = selectedItem);
+			{
+				(element as Selector).SelectedItem = selectedItem;
+				return element;
+			}
 		
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T SelectedItem<T>(
 			this T element, Action<IDependencyPropertyBuilder<object>> configureProperty)
 			where T : Selector
-			=>
-			element.Apply(_ =>
 			{
 				var builder = DependencyPropertyBuilder<object>.Instance;
 				configureProperty(builder);
 				builder.SetBinding(element, Selector.SelectedItemProperty, "SelectedItem");
-			});
+				return element;
+			}
 
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -224,21 +222,22 @@ namespace Microsoft.UI.Xaml.Controls
 		public static T SelectedValue<T>(
 			this T element, object selectedValue)
 			where T : Selector
-			=>
-			element.Apply(e => (e as Selector).SelectedValue = selectedValue);
+			{
+				(element as Selector).SelectedValue = selectedValue;
+				return element;
+			}
 		
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T SelectedValue<T>(
 			this T element, Action<IDependencyPropertyBuilder<object>> configureProperty)
 			where T : Selector
-			=>
-			element.Apply(_ =>
 			{
 				var builder = DependencyPropertyBuilder<object>.Instance;
 				configureProperty(builder);
 				builder.SetBinding(element, Selector.SelectedValueProperty, "SelectedValue");
-			});
+				return element;
+			}
 
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -268,21 +267,22 @@ namespace Microsoft.UI.Xaml.Controls
 		public static T SelectedValuePath<T>(
 			this T element, string selectedValuePath)
 			where T : Selector
-			=>
-			element.Apply(e => (e as Selector).SelectedValuePath = selectedValuePath);
+			{
+				(element as Selector).SelectedValuePath = selectedValuePath;
+				return element;
+			}
 		
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T SelectedValuePath<T>(
 			this T element, Action<IDependencyPropertyBuilder<string>> configureProperty)
 			where T : Selector
-			=>
-			element.Apply(_ =>
 			{
 				var builder = DependencyPropertyBuilder<string>.Instance;
 				configureProperty(builder);
 				builder.SetBinding(element, Selector.SelectedValuePathProperty, "SelectedValuePath");
-			});
+				return element;
+			}
 
 		[MarkupExtension(IsExecutionOnly = true)]
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

@@ -12,27 +12,27 @@ public static class ToggleSplitButtonMarkup
 	[MarkupExtension]
 	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static global::Microsoft.UI.Xaml.Controls.ToggleSplitButton ContentTemplate<TItem>(this global::Microsoft.UI.Xaml.Controls.ToggleSplitButton element, Func<TItem, UIElement> dataTemplateDelegate)
-		=> element.Apply(e => ((global::Microsoft.UI.Xaml.Controls.ContentControl)e).ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default!)));
+		{ ((global::Microsoft.UI.Xaml.Controls.ContentControl)element).ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate(default!)); return element; }
 
 	[MarkupExtension]
 	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static global::Microsoft.UI.Xaml.Controls.ToggleSplitButton ContentTemplate(this global::Microsoft.UI.Xaml.Controls.ToggleSplitButton element, Func<UIElement> dataTemplateDelegate)
-		=> element.Apply(e => ((global::Microsoft.UI.Xaml.Controls.ContentControl)e).ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate()));
+		{ ((global::Microsoft.UI.Xaml.Controls.ContentControl)element).ContentTemplate = DataTemplateHelpers.DataTemplate(() => dataTemplateDelegate()); return element; }
 
 	[MarkupExtension]
 	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static global::Microsoft.UI.Xaml.Controls.ToggleSplitButton ContentTemplate<TItem, TRoot>(this global::Microsoft.UI.Xaml.Controls.ToggleSplitButton element, Action<TItem, TRoot> configureRoot) where TRoot : UIElement, new()
-		=> element.Apply(e => ((global::Microsoft.UI.Xaml.Controls.ContentControl)e).ContentTemplate = DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default!, root)));
+		{ ((global::Microsoft.UI.Xaml.Controls.ContentControl)element).ContentTemplate = DataTemplateHelpers.DataTemplate<TRoot>(root => configureRoot(default!, root)); return element; }
 
 	[MarkupExtension]
 	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static TControl Template<TControl>(this TControl element, Func<UIElement> controlTemplateDelegate) where TControl : global::Microsoft.UI.Xaml.Controls.ToggleSplitButton
-		=> element.Apply(e => ((global::Microsoft.UI.Xaml.Controls.Control)(object)e).Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)));
+		{ ((global::Microsoft.UI.Xaml.Controls.Control)(object)element).Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl)); return element; }
 
 	[MarkupExtension]
 	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static T IsChecked<T>(this T element, bool isChecked) where T : global::Microsoft.UI.Xaml.Controls.ToggleSplitButton
-		=> element.Apply(e => element.IsChecked = isChecked);
+		{ element.IsChecked = isChecked; return element; }
 
 	[MarkupExtension]
 	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

@@ -7,10 +7,7 @@ using System.Runtime.CompilerServices;
 using Uno;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Internals.MarkupUno;
-using MiveNix.Helpers.Markup;
 using Windows.UI.Core;
-using Windows.UI.Xaml.Input;
 using System.Windows.Input;
 using System.CodeDom.Compiler;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -18,6 +15,7 @@ using Microsoft.UI.Xaml.Media;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	/// <summary>
 	/// Fluent helpers for SplitButton; every method returns the same element so calls can be
 	/// chained.

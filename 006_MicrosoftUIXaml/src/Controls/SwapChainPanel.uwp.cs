@@ -4,6 +4,7 @@ using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+    using System = global::System;
     public static class SwapChainPanelStyleMarkup
     {
         [MarkupExtension]

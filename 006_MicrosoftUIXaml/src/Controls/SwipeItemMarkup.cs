@@ -18,6 +18,7 @@ using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+    using Windows = global::Windows;
     public static class SwipeItemMarkup
     {
         [MarkupExtension]

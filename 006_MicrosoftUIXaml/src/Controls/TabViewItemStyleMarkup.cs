@@ -2,13 +2,10 @@ namespace Microsoft.UI.Xaml.Controls
 {
 	using global::Microsoft.UI.Xaml.Data;
 	using global::Uno;
-	using global::Uno.Conversion;
 	using global::Uno.Extensions;
 	using global::Uno.Extensions.Markup;
 	using global::Uno.Extensions.Markup.Internals;
-	using global::Uno.Logging;
 	using global::Uno.Disposables;
-	using global::MiveNix.Xaml;
 	using global::System;
 	using global::System.Linq;
 	using global::System.CodeDom.Compiler;

@@ -2,13 +2,13 @@ using System;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml;
-using MiveNix.Xaml.Markup;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 using System.Linq;
 using System.CodeDom.Compiler;
 
 namespace Microsoft.UI.Xaml.Controls; 
+using System = global::System;
 
 /// <summary>
 /// Provides extension interface for fluent markup development, allowing you to construct 
@@ -143,7 +143,7 @@ public static class TabViewMarkup
 	[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static TControl Template<TControl>(this TControl element, System.Func<UIElement> controlTemplateDelegate) where TControl : TabView
 	{
-		element.Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), forType: typeof(TControl));
+		element.Template = DataTemplateHelpers.ControlTemplate(() => controlTemplateDelegate(), typeof(TControl));
 		return element;
 	}
 	#endregion

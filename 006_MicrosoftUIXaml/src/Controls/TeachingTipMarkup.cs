@@ -18,6 +18,7 @@ using System.Numerics;
 using Windows.ApplicationModel.DataTransfer;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 /// <summary>
 /// Provides extension methods for configuring <see cref="Microsoft.UI.Xaml.Controls.TeachingTip"/>.

@@ -1,7 +1,6 @@
 using System;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using MiveNix.Xaml;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;

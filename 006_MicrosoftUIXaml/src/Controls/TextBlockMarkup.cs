@@ -8,7 +8,6 @@
 using Uno;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Xaml;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
@@ -23,6 +22,8 @@ using Microsoft.UI.Xaml.Markup;
 
 #pragma warning disable CS0114, CS8019
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 
 public static class TextBlockMarkup
 {

@@ -8,6 +8,8 @@ using Point = Windows.Foundation.Point;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	public static class TickBarStyleMarkup
 	{
 		[MarkupExtension]

@@ -2,7 +2,6 @@ using System;
 using Microsoft.UI.Xaml.Controls;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Converters;
 using System.CodeDom.Compiler;
 
 namespace Microsoft.UI.Xaml.Controls

@@ -4,6 +4,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 namespace Microsoft.UI.Xaml.Controls
 {
+	using Windows = global::Windows;
 	/// <summary>
 	/// Style-builder extensions for ToolTip. Each property has two overloads: a fixed value stored
 	/// in the style, or a callback that configures the property builder. Every overload returns the

@@ -8,6 +8,7 @@ using Uno.Extensions.Markup;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public static class TreeViewListMarkup
 	{
 

@@ -10,6 +10,7 @@ using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public static class TreeViewMarkup
 	{
 		/// <summary>

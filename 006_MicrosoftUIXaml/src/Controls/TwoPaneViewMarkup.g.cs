@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
 
 [System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static class TwoPaneViewMarkup
@@ -13,7 +14,7 @@ public static class TwoPaneViewMarkup
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T MinTallModeHeight<T>(this T element, double minTallModeHeight)
-	where T : Microsoft.UI.Xaml.Controls.TwoPaneView => element.Set(() => element.MinTallModeHeight = minTallModeHeight);
+	where T : Microsoft.UI.Xaml.Controls.TwoPaneView { element.MinTallModeHeight = minTallModeHeight; return element; }
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T MinTallModeHeight<T>(this T element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<double>> configureProperty)
@@ -36,7 +37,7 @@ public static class TwoPaneViewMarkup
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T MinWideModeWidth<T>(this T element, double minWideModeWidth)
-	where T : Microsoft.UI.Xaml.Controls.TwoPaneView => element.Set(() => element.MinWideModeWidth = minWideModeWidth);
+	where T : Microsoft.UI.Xaml.Controls.TwoPaneView { element.MinWideModeWidth = minWideModeWidth; return element; }
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T MinWideModeWidth<T>(this T element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<double>> configureProperty)
@@ -59,11 +60,12 @@ public static class TwoPaneViewMarkup
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T Pane1<T>(this T element, Microsoft.UI.Xaml.UIElement pane1)
-	where T : Microsoft.UI.Xaml.Controls.TwoPaneView => element.Set(() => 
+	where T : Microsoft.UI.Xaml.Controls.TwoPaneView
 		{
 			Uno.Extensions.Markup.ResourceObserver.SetResourceParent(pane1, element);
 		element.Pane1 = pane1;
-		});
+			return element;
+		}
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T Pane1<T>(this T element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<Microsoft.UI.Xaml.UIElement>> configureProperty)
@@ -86,7 +88,7 @@ public static class TwoPaneViewMarkup
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T Pane1Length<T>(this T element, Microsoft.UI.Xaml.GridLength pane1Length)
-	where T : Microsoft.UI.Xaml.Controls.TwoPaneView => element.Set(() => element.Pane1Length = pane1Length);
+	where T : Microsoft.UI.Xaml.Controls.TwoPaneView { element.Pane1Length = pane1Length; return element; }
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T Pane1Length<T>(this T element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<Microsoft.UI.Xaml.GridLength>> configureProperty)
@@ -109,11 +111,12 @@ public static class TwoPaneViewMarkup
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T Pane2<T>(this T element, Microsoft.UI.Xaml.UIElement pane2)
-	where T : Microsoft.UI.Xaml.Controls.TwoPaneView => element.Set(() => 
+	where T : Microsoft.UI.Xaml.Controls.TwoPaneView
 		{
 			Uno.Extensions.Markup.ResourceObserver.SetResourceParent(pane2, element);
 		element.Pane2 = pane2;
-		});
+			return element;
+		}
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T Pane2<T>(this T element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<Microsoft.UI.Xaml.UIElement>> configureProperty)
@@ -136,7 +139,7 @@ public static class TwoPaneViewMarkup
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T Pane2Length<T>(this T element, Microsoft.UI.Xaml.GridLength pane2Length)
-	where T : Microsoft.UI.Xaml.Controls.TwoPaneView => element.Set(() => element.Pane2Length = pane2Length);
+	where T : Microsoft.UI.Xaml.Controls.TwoPaneView { element.Pane2Length = pane2Length; return element; }
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T Pane2Length<T>(this T element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<Microsoft.UI.Xaml.GridLength>> configureProperty)
@@ -159,7 +162,7 @@ public static class TwoPaneViewMarkup
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T PanePriority<T>(this T element, Microsoft.UI.Xaml.Controls.TwoPaneViewPriority panePriority)
-	where T : Microsoft.UI.Xaml.Controls.TwoPaneView => element.Set(() => element.PanePriority = panePriority);
+	where T : Microsoft.UI.Xaml.Controls.TwoPaneView { element.PanePriority = panePriority; return element; }
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T PanePriority<T>(this T element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<Microsoft.UI.Xaml.Controls.TwoPaneViewPriority>> configureProperty)
@@ -182,7 +185,7 @@ public static class TwoPaneViewMarkup
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T TallModeConfiguration<T>(this T element, Microsoft.UI.Xaml.Controls.TwoPaneViewTallModeConfiguration tallModeConfiguration)
-	where T : Microsoft.UI.Xaml.Controls.TwoPaneView => element.Set(() => element.TallModeConfiguration = tallModeConfiguration);
+	where T : Microsoft.UI.Xaml.Controls.TwoPaneView { element.TallModeConfiguration = tallModeConfiguration; return element; }
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T TallModeConfiguration<T>(this T element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<Microsoft.UI.Xaml.Controls.TwoPaneViewTallModeConfiguration>> configureProperty)
@@ -205,7 +208,7 @@ public static class TwoPaneViewMarkup
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T WideModeConfiguration<T>(this T element, Microsoft.UI.Xaml.Controls.TwoPaneViewWideModeConfiguration wideModeConfiguration)
-	where T : Microsoft.UI.Xaml.Controls.TwoPaneView => element.Set(() => element.WideModeConfiguration = wideModeConfiguration);
+	where T : Microsoft.UI.Xaml.Controls.TwoPaneView { element.WideModeConfiguration = wideModeConfiguration; return element; }
 
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static T WideModeConfiguration<T>(this T element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<Microsoft.UI.Xaml.Controls.TwoPaneViewWideModeConfiguration>> configureProperty)

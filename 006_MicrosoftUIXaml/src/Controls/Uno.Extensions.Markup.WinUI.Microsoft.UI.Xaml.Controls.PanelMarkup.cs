@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Controls;
+using Windows = global::Windows;
 
 /// <summary>
 /// Background setters form a chain: a hex string is converted to a Color, the Color becomes a

@@ -1,5 +1,6 @@
 namespace Microsoft.UI.Xaml.Controls
 {
+	using System = global::System;
 	public class VariableSizedWrapGridPropertyStyleBuilder<T>
 		where T : Microsoft.UI.Xaml.DependencyObject
 	{
@@ -14,7 +15,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public VariableSizedWrapGridPropertyStyleBuilder<T> ColumnSpan(int columnSpan)
 		{
 			if(_builder is null) throw new System.Exception("The StyleBuilder is null or has not been set.");
-			_builder.Add(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.ColumnSpanProperty, nameof(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.ColumnSpan), columnSpan);
+			_builder.Add(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.ColumnSpanProperty, "ColumnSpan", columnSpan);
 			return this;
 		}
 
@@ -22,7 +23,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public VariableSizedWrapGridPropertyStyleBuilder<T> ColumnSpan(System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<int>> configureProperty)
 		{
 			if(_builder is null) throw new System.Exception("The StyleBuilder is null or has not been set.");
-			_builder.Add(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.ColumnSpanProperty, nameof(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.ColumnSpan), nameof(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.ColumnSpan), configureProperty);
+			_builder.Add(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.ColumnSpanProperty, "ColumnSpan", "ColumnSpan", configureProperty);
 			return this;
 		}
 
@@ -38,7 +39,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public VariableSizedWrapGridPropertyStyleBuilder<T> RowSpan(int rowSpan)
 		{
 			if(_builder is null) throw new System.Exception("The StyleBuilder is null or has not been set.");
-			_builder.Add(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.RowSpanProperty, nameof(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.RowSpan), rowSpan);
+			_builder.Add(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.RowSpanProperty, "RowSpan", rowSpan);
 			return this;
 		}
 
@@ -46,7 +47,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public VariableSizedWrapGridPropertyStyleBuilder<T> RowSpan(System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<int>> configureProperty)
 		{
 			if(_builder is null) throw new System.Exception("The StyleBuilder is null or has not been set.");
-			_builder.Add(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.RowSpanProperty, nameof(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.RowSpan), nameof(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.RowSpan), configureProperty);
+			_builder.Add(Microsoft.UI.Xaml.Controls.VariableSizedWrapGrid.RowSpanProperty, "RowSpan", "RowSpan", configureProperty);
 			return this;
 		}
 

@@ -1,5 +1,4 @@
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Parsing;
 using Windows.Foundation;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

@@ -1,21 +1,16 @@
-namespace Microsoft.UI.Xaml.Controls;
 
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Uno.Extensions;
-using Uno.Extensions.Equality;
-using Uno.Extensions.Reactive;
-using Uno.Extensions.Reactive.Config;
-using Uno.Extensions.Reactive.Core;
-using Uno.Extensions.Reactive.Logging;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Windows.UI;
 using Uno.Extensions.Markup;
+namespace Microsoft.UI.Xaml.Controls;
 
 /// <summary>
 /// A builder class that help set various properties on Microsoft.UI.Xaml.Controls.VirtualizingStackPanel.

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Parsing;
 using Windows.Foundation;
 using Microsoft.UI.Xaml;
 using Microsoft.Web.WebView2.Core;

@@ -9,6 +9,8 @@ using Uno.Extensions.Markup.Internals;
 using System.CodeDom.Compiler;
 
 namespace Microsoft.UI.Xaml.Controls;
+using System = global::System;
+using Windows = global::Windows;
 
 public static class WebView2StyleMarkup
 {

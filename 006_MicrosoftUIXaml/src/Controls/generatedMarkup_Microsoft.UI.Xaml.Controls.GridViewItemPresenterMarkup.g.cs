@@ -16,6 +16,7 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 
 namespace Microsoft.UI.Xaml.Controls;
+using Windows = global::Windows;
 
 public static class GridViewItemPresenterMarkup
 {

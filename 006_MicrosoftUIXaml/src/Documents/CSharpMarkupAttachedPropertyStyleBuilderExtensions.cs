@@ -2,6 +2,7 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Documents;
 
 namespace Microsoft.UI.Xaml.Documents;
+using System = global::System;
 
 /// <summary>
 /// Provides generated XAML attached property styling extensions for fluent style authoring.

@@ -15,6 +15,7 @@ using Microsoft.UI.Xaml.Media;
 using Uno.Extensions.Markup.Internals;
 namespace Microsoft.UI.Xaml.Documents
 {
+	using System = global::System;
 	public static class GlyphsMarkup
 	{
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

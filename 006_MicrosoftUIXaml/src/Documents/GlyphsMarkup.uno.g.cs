@@ -3,12 +3,9 @@ using System;
 using System.CodeDom.Compiler;
 using Windows.Foundation.Metadata;
 using System.Runtime.CompilerServices;
-using MiveNix;
 using Uno.Extensions.Markup.Internals;
 using Microsoft.UI.Xaml.Markup;
 using Uno.Extensions.Markup;
-using Windows.UI.Xaml.Core.Direct;
-using Uno.Extensions.Markup.Internals.Converters;
 using Microsoft.UI.Xaml.Documents;
 
 #nullable enable

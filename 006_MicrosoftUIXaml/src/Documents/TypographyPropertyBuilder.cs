@@ -3,10 +3,10 @@ using System.CodeDom.Compiler;
 using Uno.Extensions.Markup;
 using Microsoft.UI.Xaml;
 using Windows.UI;
-using MiveNix.Markup;
 #pragma warning disable CS0105, CS1591 // supress "A using statement must precede all members or namespace elements" when are using file-scoped namespaces for some reason and missing documentation.
 
 namespace Microsoft.UI.Xaml.Documents;
+using System = global::System;
 
 public class TypographyPropertyBuilder
 {

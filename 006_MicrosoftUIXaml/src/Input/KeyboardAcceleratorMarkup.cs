@@ -1,4 +1,3 @@
-namespace Microsoft.UI.Xaml.Input;
 
 using global::System;
 using global::System.CodeDom.Compiler;
@@ -12,6 +11,8 @@ using global::Uno.Extensions.Markup;
 using global::Uno.Extensions.Markup.Internals;
 using System.Numerics;
 using Windows.System;
+namespace Microsoft.UI.Xaml.Input;
+using Windows = global::Windows;
 
 
 public static class KeyboardAcceleratorMarkup

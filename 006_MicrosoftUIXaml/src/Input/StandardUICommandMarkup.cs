@@ -10,7 +10,7 @@ using global::Microsoft.UI.Xaml.Controls;
 using global::Microsoft.UI.Xaml.Data;
 using global::Uno.Extensions.Markup;
 using global::Uno.Extensions.Markup.Internals;
-using System.Numerics;
+using global::System.Numerics;
 
 
 public static class StandardUICommandMarkup

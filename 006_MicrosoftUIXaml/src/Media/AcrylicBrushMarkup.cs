@@ -5,13 +5,14 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Controls;
-using MiveNix;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 using System.Runtime.CompilerServices;
 
 namespace Microsoft.UI.Xaml.Media
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	public static class AcrylicBrushMarkup
 	{
 		/// <summary>

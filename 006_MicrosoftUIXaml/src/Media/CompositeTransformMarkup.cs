@@ -8,9 +8,9 @@ using Microsoft.UI.Xaml.Media;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 using static Uno.Extensions.Markup.Internals.XamlPropertyAccessor;
-using Uno.Extensions.Markup.State;
 
 namespace Microsoft.UI.Xaml.Media;
+using System = global::System;
 
 /// <summary>
 /// Every transform property (CenterX, CenterY, Rotation, ScaleX, ScaleY, SkewX, SkewY, TranslateX,

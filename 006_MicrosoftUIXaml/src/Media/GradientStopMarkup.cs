@@ -3,6 +3,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Media;
+using Windows = global::Windows;
 /// <summary>
 /// Fluent setters for a single gradient stop; each returns the same stop so Color and Offset can be
 /// chained.

@@ -3,6 +3,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Media;
+using System = global::System;
 /// <summary>
 /// Fluent setters for an image brush picture, from an object, a string, a Uri or a binding.
 /// </summary>

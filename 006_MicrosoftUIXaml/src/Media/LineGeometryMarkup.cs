@@ -5,35 +5,35 @@ namespace Microsoft.UI.Xaml.Media
 {
     public static  class LineGeometryMarkup
     {
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineGeometry EndPoint(this LineGeometry element, global::Windows.Foundation.Point endPoint) {element.EndPoint = endPoint;return element;}
         
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineGeometry EndPoint(this LineGeometry element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Windows.Foundation.Point>> configureProperty){var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.Foundation.Point>.Instance;configureProperty(builder);builder.SetBinding(element, global::Microsoft.UI.Xaml.Media.LineGeometry.EndPointProperty, "EndPoint");return element;}
         
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineGeometry EndPoint<TSource>(this LineGeometry element, Func<TSource> propertyBinding, [CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null){return element.EndPoint( b => b.Binding( propertyBinding, propertyBindingExpression));}
         
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineGeometry EndPoint<TSource>(this LineGeometry element, Func<TSource> propertyBinding, Func<TSource, global::Windows.Foundation.Point> convertDelegate, [CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null){return element.EndPoint( b => b.Binding( propertyBinding, propertyBindingExpression).Convert(convertDelegate));}
         
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineGeometry StartPoint(this LineGeometry element, global::Windows.Foundation.Point startPoint) {element.StartPoint = startPoint;return element;}
         
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineGeometry StartPoint(this LineGeometry element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Windows.Foundation.Point>> configureProperty){var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.Foundation.Point>.Instance;configureProperty(builder);builder.SetBinding(element, global::Microsoft.UI.Xaml.Media.LineGeometry.StartPointProperty, "StartPoint");return element;}
         
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineGeometry StartPoint<TSource>(this LineGeometry element, Func<TSource> propertyBinding, [CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null){return element.StartPoint( b => b.Binding( propertyBinding, propertyBindingExpression));}
         
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineGeometry StartPoint<TSource>(this LineGeometry element, Func<TSource> propertyBinding, Func<TSource, global::Windows.Foundation.Point> convertDelegate, [CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null){return element.StartPoint( b => b.Binding( propertyBinding, propertyBindingExpression).Convert(convertDelegate));}}
 }

@@ -5,19 +5,19 @@ namespace Microsoft.UI.Xaml.Media
 {
     public static  class LineSegmentMarkup
     {
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineSegment Point(this LineSegment element, global::Windows.Foundation.Point point) {element.Point = point;return element;}
         
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineSegment Point(this LineSegment element, Action<global::Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Windows.Foundation.Point>> configureProperty){var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.Foundation.Point>.Instance;configureProperty(builder);builder.SetBinding(element, global::Microsoft.UI.Xaml.Media.LineSegment.PointProperty, "Point");return element;}
         
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineSegment Point<TSource>(this LineSegment element, Func<TSource> propertyBinding, [CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null){return element.Point( b => b.Binding( propertyBinding, propertyBindingExpression));}
         
-        [GeneratedCode(toolName: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
+        [GeneratedCode(tool: "Uno.Extensions.Markup", version: "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         [Uno.Extensions.Markup.Internals.MarkupExtension]
         public static LineSegment Point<TSource>(this LineSegment element, Func<TSource> propertyBinding, Func<TSource, global::Windows.Foundation.Point> convertDelegate, [CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null){return element.Point( b => b.Binding( propertyBinding, propertyBindingExpression).Convert(convertDelegate));}}
 }

@@ -3,7 +3,6 @@ using System.Text;
 using System.Runtime.CompilerServices;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Internals.Binding;
 #if !WINDOWS_WPF
 using Microsoft.UI.Xaml;
 #else
@@ -12,6 +11,8 @@ using System.Windows;
 using Microsoft.UI.Xaml.Markup;
 
 namespace Microsoft.UI.Xaml.Media;
+using System = global::System;
+using Windows = global::Windows;
 
 public static class PolyQuadraticBezierSegmentMarkup
 {

@@ -20,12 +20,14 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 namespace Microsoft.UI.Xaml.Media
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	public static class RadialGradientBrushMarkup
 	{
 		/// <summary>Set Center</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T Center<T>(this T element, Windows.Foundation.Point center) where T : RadialGradientBrush
+		public static RadialGradientBrush Center(this RadialGradientBrush element, Windows.Foundation.Point center)
 		{
 			element.Center = center;
 			return element;
@@ -34,7 +36,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set Center</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T Center<T>(this T element, System.Action<IDependencyPropertyBuilder<Windows.Foundation.Point>> configureProperty) where T : RadialGradientBrush
+		public static RadialGradientBrush Center(this RadialGradientBrush element, System.Action<IDependencyPropertyBuilder<Windows.Foundation.Point>> configureProperty)
 		{
 			var b = DependencyPropertyBuilder<Windows.Foundation.Point>.Instance;
 			configureProperty(b);
@@ -46,7 +48,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set Center</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T Center<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush Center<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.Center(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression);
@@ -55,7 +57,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set Center</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T Center<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, Windows.Foundation.Point> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush Center<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, Func<TSource, Windows.Foundation.Point> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.Center(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate);
@@ -64,7 +66,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set GradientOrigin</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T GradientOrigin<T>(this T element, Windows.Foundation.Point gradientOrigin) where T : RadialGradientBrush
+		public static RadialGradientBrush GradientOrigin(this RadialGradientBrush element, Windows.Foundation.Point gradientOrigin)
 		{
 			element.GradientOrigin = gradientOrigin;
 			return element;
@@ -73,7 +75,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set GradientOrigin</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T GradientOrigin<T>(this T element, System.Action<IDependencyPropertyBuilder<Windows.Foundation.Point>> configureProperty) where T : RadialGradientBrush
+		public static RadialGradientBrush GradientOrigin(this RadialGradientBrush element, System.Action<IDependencyPropertyBuilder<Windows.Foundation.Point>> configureProperty)
 		{
 			var b = DependencyPropertyBuilder<Windows.Foundation.Point>.Instance;
 			configureProperty(b);
@@ -85,7 +87,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set GradientOrigin</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T GradientOrigin<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush GradientOrigin<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.GradientOrigin(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression);
@@ -94,7 +96,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set GradientOrigin</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T GradientOrigin<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, Windows.Foundation.Point> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush GradientOrigin<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, Func<TSource, Windows.Foundation.Point> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.GradientOrigin(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate);
@@ -103,7 +105,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set GradientStops</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T GradientStops<T>(this T element, params GradientStop[] gradientStops) where T : RadialGradientBrush
+		public static RadialGradientBrush GradientStops(this RadialGradientBrush element, params GradientStop[] gradientStops)
 		{
 			if (element.GradientStops is null) throw new NullReferenceException("GradientStops");
 			foreach (var item in gradientStops)
@@ -118,7 +120,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set InterpolationSpace</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T InterpolationSpace<T>(this T element, Microsoft.UI.Composition.CompositionColorSpace interpolationSpace) where T : RadialGradientBrush
+		public static RadialGradientBrush InterpolationSpace(this RadialGradientBrush element, Microsoft.UI.Composition.CompositionColorSpace interpolationSpace)
 		{
 			element.InterpolationSpace = interpolationSpace;
 			return element;
@@ -127,7 +129,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set InterpolationSpace</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T InterpolationSpace<T>(this T element, System.Action<IDependencyPropertyBuilder<Microsoft.UI.Composition.CompositionColorSpace>> configureProperty) where T : RadialGradientBrush
+		public static RadialGradientBrush InterpolationSpace(this RadialGradientBrush element, System.Action<IDependencyPropertyBuilder<Microsoft.UI.Composition.CompositionColorSpace>> configureProperty)
 		{
 			var b = DependencyPropertyBuilder<Microsoft.UI.Composition.CompositionColorSpace>.Instance;
 			configureProperty(b);
@@ -139,7 +141,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set InterpolationSpace</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T InterpolationSpace<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush InterpolationSpace<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.InterpolationSpace(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression);
@@ -148,7 +150,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set InterpolationSpace</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T InterpolationSpace<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, Microsoft.UI.Composition.CompositionColorSpace> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush InterpolationSpace<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, Func<TSource, Microsoft.UI.Composition.CompositionColorSpace> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.InterpolationSpace(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate);
@@ -157,7 +159,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set MappingMode</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T MappingMode<T>(this T element, BrushMappingMode mappingMode) where T : RadialGradientBrush
+		public static RadialGradientBrush MappingMode(this RadialGradientBrush element, BrushMappingMode mappingMode)
 		{
 			element.MappingMode = mappingMode;
 			return element;
@@ -166,7 +168,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set MappingMode</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T MappingMode<T>(this T element, System.Action<IDependencyPropertyBuilder<BrushMappingMode>> configureProperty) where T : RadialGradientBrush
+		public static RadialGradientBrush MappingMode(this RadialGradientBrush element, System.Action<IDependencyPropertyBuilder<BrushMappingMode>> configureProperty)
 		{
 			var b = DependencyPropertyBuilder<BrushMappingMode>.Instance;
 			configureProperty(b);
@@ -178,7 +180,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set MappingMode</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T MappingMode<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush MappingMode<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.MappingMode(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression);
@@ -187,7 +189,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set MappingMode</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T MappingMode<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, BrushMappingMode> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush MappingMode<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, Func<TSource, BrushMappingMode> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.MappingMode(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate);
@@ -196,7 +198,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set RadiusX</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T RadiusX<T>(this T element, double radiusX) where T : RadialGradientBrush
+		public static RadialGradientBrush RadiusX(this RadialGradientBrush element, double radiusX)
 		{
 			element.RadiusX = radiusX;
 			return element;
@@ -205,7 +207,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set RadiusX</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T RadiusX<T>(this T element, System.Action<IDependencyPropertyBuilder<double>> configureProperty) where T : RadialGradientBrush
+		public static RadialGradientBrush RadiusX(this RadialGradientBrush element, System.Action<IDependencyPropertyBuilder<double>> configureProperty)
 		{
 			var b = DependencyPropertyBuilder<double>.Instance;
 			configureProperty(b);
@@ -217,7 +219,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set RadiusX</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T RadiusX<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush RadiusX<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.RadiusX(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression);
@@ -226,7 +228,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set RadiusX</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T RadiusX<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, double> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush RadiusX<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, Func<TSource, double> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.RadiusX(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate);
@@ -235,7 +237,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set RadiusY</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T RadiusY<T>(this T element, double radiusY) where T : RadialGradientBrush
+		public static RadialGradientBrush RadiusY(this RadialGradientBrush element, double radiusY)
 		{
 			element.RadiusY = radiusY;
 			return element;
@@ -244,7 +246,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set RadiusY</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T RadiusY<T>(this T element, System.Action<IDependencyPropertyBuilder<double>> configureProperty) where T : RadialGradientBrush
+		public static RadialGradientBrush RadiusY(this RadialGradientBrush element, System.Action<IDependencyPropertyBuilder<double>> configureProperty)
 		{
 			var b = DependencyPropertyBuilder<double>.Instance;
 			configureProperty(b);
@@ -256,7 +258,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set RadiusY</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T RadiusY<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush RadiusY<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.RadiusY(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression);
@@ -265,7 +267,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set RadiusY</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T RadiusY<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, double> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush RadiusY<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, Func<TSource, double> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.RadiusY(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate);
@@ -274,7 +276,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set SpreadMethod</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T SpreadMethod<T>(this T element, GradientSpreadMethod spreadMethod) where T : RadialGradientBrush
+		public static RadialGradientBrush SpreadMethod(this RadialGradientBrush element, GradientSpreadMethod spreadMethod)
 		{
 			element.SpreadMethod = spreadMethod;
 			return element;
@@ -283,7 +285,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set SpreadMethod</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T SpreadMethod<T>(this T element, System.Action<IDependencyPropertyBuilder<GradientSpreadMethod>> configureProperty) where T : RadialGradientBrush
+		public static RadialGradientBrush SpreadMethod(this RadialGradientBrush element, System.Action<IDependencyPropertyBuilder<GradientSpreadMethod>> configureProperty)
 		{
 			var b = DependencyPropertyBuilder<GradientSpreadMethod>.Instance;
 			configureProperty(b);
@@ -295,7 +297,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set SpreadMethod</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T SpreadMethod<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush SpreadMethod<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.SpreadMethod(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression);
@@ -304,7 +306,7 @@ namespace Microsoft.UI.Xaml.Media
 		/// <summary>Set SpreadMethod</summary>
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		[Uno.Extensions.Markup.Internals.MarkupExtension]
-		public static T SpreadMethod<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, GradientSpreadMethod> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default) where T : RadialGradientBrush
+		public static RadialGradientBrush SpreadMethod<TSource>(this RadialGradientBrush element, Func<TSource> propertyBinding, Func<TSource, GradientSpreadMethod> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string? propertyBindingExpression = default)
 			=> element.SpreadMethod(b =>
 			{
 				b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate);

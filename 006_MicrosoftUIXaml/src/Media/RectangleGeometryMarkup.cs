@@ -20,6 +20,8 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 namespace Microsoft.UI.Xaml.Media
 {
+	using System = global::System;
+	using Windows = global::Windows;
 	public static class RectangleGeometryMarkup
 	{
 		/// <summary>Set Rect</summary>

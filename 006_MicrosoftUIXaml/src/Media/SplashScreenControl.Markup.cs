@@ -11,6 +11,7 @@ using System.Runtime.CompilerServices;
 
 namespace Microsoft.UI.Xaml.Media
 {
+	using Windows = global::Windows;
 	public static class TransformGroupMarkup
 	{
 		[MarkupExtension]
@@ -139,7 +140,7 @@ namespace Microsoft.UI.Xaml.Media
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T FallbackColor<T>(this T element, Action<IDependencyPropertyBuilder<Windows.UI.Color>>? configureProperty) where T : XamlCompositionBrushBase
 		{
-			if (configureProperty is not null) configureProperty(DependencyPropertyBuilder<Windows.UI.Color>.Instance.DependencyProperty(element, XamlCompositionBrushBase.FallbackColorProperty, nameof(XamlCompositionBrushBase.FallbackColor)));
+			if (configureProperty is not null) { var builder = DependencyPropertyBuilder<Windows.UI.Color>.Instance; configureProperty(builder); builder.SetBinding(element, XamlCompositionBrushBase.FallbackColorProperty, nameof(XamlCompositionBrushBase.FallbackColor)); }
 			return element;
 		}
 

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.UI.Xaml.Data;
 using Uno.Extensions.Markup;
-using static Uno.Extensions.Markup.FluentExtensions;
 
 #pragma warning disable 1591
 

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using Microsoft.UI.Xaml.Data;
 using Uno.Extensions.Markup;
-using static Uno.Extensions.Markup.FluentExtensions;
 
 #pragma warning disable 1591
 

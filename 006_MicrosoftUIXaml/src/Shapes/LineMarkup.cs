@@ -1,5 +1,6 @@
 namespace Microsoft.UI.Xaml.Shapes
 {
+	using System = global::System;
 	/// <summary>
 	/// Fluent setters for the four end-point coordinates of a Line; every overload returns the same
 	/// element so calls can be chained.

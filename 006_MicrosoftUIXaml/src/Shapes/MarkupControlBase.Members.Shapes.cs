@@ -5,6 +5,7 @@ using Uno.Extensions.Markup.Internals;
 using System.CodeDom.Compiler;
 
 namespace Microsoft.UI.Xaml.Shapes;
+using Windows = global::Windows;
 
 public static class ShapeStyleMarkup
 {

@@ -1,6 +1,7 @@
 using Microsoft.UI.Xaml.Media;
 
 namespace Microsoft.UI.Xaml.Shapes{
+	using System = global::System;
 	public static class PolylineStyleMarkup
 	{
 		[System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4"), Uno.Extensions.Markup.Internals.MarkupExtension]

@@ -8,6 +8,7 @@ using Point = Windows.Foundation.Point;
 
 namespace Microsoft.UI.Xaml.Controls.Primitives
 {
+	using System = global::System;
 	public class AutoSuggestBoxHelperPropertyBuilder
 	{
 		private static AutoSuggestBoxHelperPropertyBuilder _instance;

@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Controls.Primitives;
+using System = global::System;
 
 public static partial class CSharpMarkupAttachedPropertyStyleBuilderExtensions
 {

@@ -26,7 +26,7 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 				throw new Exception($"The StyleBuilder is null or has not been set.");
 			}
 
-			_builder.Add(PickerFlyoutBase.TitleProperty, nameof(PickerFlyoutBase.Title), title);
+			_builder.Add(PickerFlyoutBase.TitleProperty, "Title", title);
 			return this;
 		}
 
@@ -39,7 +39,7 @@ namespace Microsoft.UI.Xaml.Controls.Primitives
 				throw new Exception($"The StyleBuilder is null or has not been set.");
 			}
 
-			_builder.Add(PickerFlyoutBase.TitleProperty, nameof(PickerFlyoutBase.Title), nameof(Title), configureProperty);
+			_builder.Add(PickerFlyoutBase.TitleProperty, "Title", nameof(Title), configureProperty);
 			return this;
 		}
 

@@ -9,6 +9,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Windows.UI;
 namespace Microsoft.UI.Xaml.Media.Animation;
+using System = global::System;
 
 public static class ColorAnimationMarkup
 {

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 
-namespace Microsoft.UI.Xaml.Media.Animation;
 
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
@@ -28,6 +27,7 @@ using Microsoft.UI.Xaml.Resources;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Markup;
+namespace Microsoft.UI.Xaml.Media.Animation;
 
 #nullable enable annotations
 

@@ -1,10 +1,8 @@
-namespace Microsoft.UI.Xaml.Media.Animation;
 
 #pragma warning disable 105
 using System.Runtime.CompilerServices;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using MiveNix.Toolkit;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
@@ -18,16 +16,14 @@ using Windows.UI.Composition;
 using Microsoft.UI.Composition;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Media3D;
-using Windows.UI.Xaml.Media.Imaging;
 using System.Numerics;
 using Microsoft.UI.Xaml.Media.Imaging;
-using MiveNix.Toolkit.Extensions;
 using Microsoft.UI.Xaml.Media.Animation;
 using Windows.UI.Core;
 using Microsoft.UI.Input;
 using Microsoft.UI.Text;
-using Uno.Extensions.Markup.Generator;
 using Microsoft.UI;
+namespace Microsoft.UI.Xaml.Media.Animation;
 #nullable enable
 
 public static class EasingFunctionBaseMarkup

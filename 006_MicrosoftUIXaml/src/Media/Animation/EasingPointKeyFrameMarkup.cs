@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Media.Animation;
+using System = global::System;
 
 /// <summary>
 /// Fluent setters for EasingPointKeyFrame. Every overload returns the same element it was given, so

@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Media.Animation;
+using System = global::System;
 
 /// <summary>
 /// Fluent setters for EdgeUIThemeTransition. Each overload sets or binds Edge and returns the same

@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Media.Animation;
+using System = global::System;
 
 /// <summary>
 /// Fluent setters for ElasticEase. Oscillations and Springiness can each be a fixed value, a

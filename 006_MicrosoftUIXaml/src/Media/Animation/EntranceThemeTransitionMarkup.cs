@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Media.Animation;
+using System = global::System;
 
 /// <summary>
 /// Fluent setters for EntranceThemeTransition covering the horizontal and vertical start offsets

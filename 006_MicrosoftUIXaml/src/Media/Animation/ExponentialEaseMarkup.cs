@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Media.Animation;
+using System = global::System;
 
 /// <summary>
 /// Fluent setters for ExponentialEase's Exponent. Every overload returns the same ease, so calls

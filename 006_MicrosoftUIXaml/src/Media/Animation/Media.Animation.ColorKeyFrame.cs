@@ -5,6 +5,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Media.Animation;
+using Windows = global::Windows;
 
 public static class ColorKeyFrameMarkup
 {

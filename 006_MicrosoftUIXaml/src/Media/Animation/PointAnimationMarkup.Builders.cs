@@ -12,7 +12,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
-using Uno.Extensions.Markup.Converters;
 
 
 namespace Microsoft.UI.Xaml.Media.Animation

@@ -1,4 +1,5 @@
 namespace Microsoft.UI.Xaml.Media.Animation;
+using System = global::System;
 
 #nullable enable
 

@@ -1,7 +1,7 @@
 namespace Microsoft.UI.Xaml.Media.Animation;
 
 using System;
-using System.CodeDom.Compiler;
+using global::System.CodeDom.Compiler;
 
 public static class SplitCloseThemeAnimationMarkup
 {

@@ -5,7 +5,6 @@ using Microsoft.UI.Xaml.Media.Media3D;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Converters;
 
 namespace Microsoft.UI.Xaml.Media.Animation;
 

@@ -2,7 +2,6 @@
 // This file was generated through code analysis by Uno.Extensions.Markup.Generator.REC.SimpleMarkupExtensionGenerator 5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4
 // </auto-generated>
 #nullable enable
-namespace Microsoft.UI.Xaml.Media.Animation;
 
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
@@ -24,6 +23,7 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Windows.Foundation;
+namespace Microsoft.UI.Xaml.Media.Animation;
 
 public static class SwipeHintThemeAnimationMarkup
 {

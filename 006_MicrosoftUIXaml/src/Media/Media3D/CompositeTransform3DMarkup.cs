@@ -4,6 +4,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
 namespace Microsoft.UI.Xaml.Media.Media3D;
+using System = global::System;
 
 /// <summary>
 /// Each of the twelve transform properties gets the same four overloads: a literal value, a builder

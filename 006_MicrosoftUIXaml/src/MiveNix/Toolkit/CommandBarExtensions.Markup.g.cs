@@ -6,7 +6,7 @@ using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 using Uno.Extensions.Specialized;
 
-namespace MiveNix.Toolkit;
+namespace Uno.UI.Toolkit;
 
 #nullable disable
 #pragma warning disable  // Disable all warnings

@@ -5,7 +5,7 @@ using System.CodeDom.Compiler;
 using Uno.Extensions.Markup.Internals;
 using Windows.UI;
 
-namespace MiveNix.Toolkit;
+namespace Uno.UI.Toolkit;
 
 public static class ElevatedViewStyleMarkup
 {

@@ -4,7 +4,7 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Uno.Extensions.Specialized;
 
-namespace MiveNix.Toolkit;
+namespace Uno.UI.Toolkit;
 
 #nullable disable
 #pragma warning disable  // Disable all warnings

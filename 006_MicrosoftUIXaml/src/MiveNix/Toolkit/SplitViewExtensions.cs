@@ -5,7 +5,7 @@ using Microsoft.UI.Xaml;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
 
-namespace MiveNix.Toolkit;
+namespace Uno.UI.Toolkit;
 
 #region Markup
 public class SplitViewExtensionsPropertyBuilder

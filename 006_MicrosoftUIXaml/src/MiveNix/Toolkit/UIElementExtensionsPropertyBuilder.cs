@@ -4,10 +4,10 @@ using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml;
 using Uno.Extensions.Markup;
 
-namespace MiveNix.Toolkit;
+namespace Uno.UI.Toolkit;
 
 #region Markup
-public class UIElementExtensionsPropertyBuilder
+public partial class UIElementExtensionsPropertyBuilder
 {
     // Generator: \Source\MarkupGenerator\ExtensionPropertyHelper.cs
     private static UIElementExtensionsPropertyBuilder? _instance;

@@ -2,9 +2,8 @@ using System;
 using System.CodeDom.Compiler;
 using Uno.Extensions.Markup;
 using Uno.Extensions.Markup.Internals;
-using Uno.Extensions.Markup.Internals.Xaml;
 
-namespace MiveNix.Toolkit;
+namespace Uno.UI.Toolkit;
 
 ///<summary>
 ///Provides set of properties and methods to be invoked (or initialized as with object initializer) against instance of Microsoft.UI.Xaml.DependencyObject.

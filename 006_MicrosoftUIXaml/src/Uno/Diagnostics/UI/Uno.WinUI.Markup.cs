@@ -15,7 +15,7 @@ namespace Uno.Diagnostics.UI
 	}
 }
 
-namespace MiveNix.Toolkit
+namespace Uno.UI.Toolkit
 {
 	/// <summary>
 	/// This builds fluent setters for the CommandBarExtensions attached properties on one target
@@ -67,7 +67,7 @@ namespace MiveNix.Toolkit
 			configureProperty( builder );
 			// The string passed here is the property name given to the markup binding helper. It
 			// must match the attached property used in this call.
-			builder.SetBinding( _element, global::MiveNix.Toolkit.CommandBarExtensions.BackButtonForegroundProperty, "BackButtonForeground" );
+			builder.SetBinding( _element, global::Uno.UI.Toolkit.CommandBarExtensions.BackButtonForegroundProperty, "BackButtonForeground" );
 			return this;
 		}
 
@@ -108,7 +108,7 @@ namespace MiveNix.Toolkit
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.IconElement> builder = Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.IconElement>.Instance as global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.IconElement>;
 			configureProperty( builder );
-			builder.SetBinding( _element, global::MiveNix.Toolkit.CommandBarExtensions.BackButtonIconProperty, "BackButtonIcon" );
+			builder.SetBinding( _element, global::Uno.UI.Toolkit.CommandBarExtensions.BackButtonIconProperty, "BackButtonIcon" );
 			return this;
 		}
 
@@ -130,7 +130,7 @@ namespace MiveNix.Toolkit
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			global::Uno.Extensions.Markup.DependencyPropertyBuilder<string> builder = Uno.Extensions.Markup.DependencyPropertyBuilder<string>.Instance as global::Uno.Extensions.Markup.DependencyPropertyBuilder<string>;
 			configureProperty( builder );
-			builder.SetBinding( _element, global::MiveNix.Toolkit.CommandBarExtensions.BackButtonTitleProperty, "BackButtonTitle" );
+			builder.SetBinding( _element, global::Uno.UI.Toolkit.CommandBarExtensions.BackButtonTitleProperty, "BackButtonTitle" );
 			return this;
 		}
 
@@ -152,7 +152,7 @@ namespace MiveNix.Toolkit
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Visibility> builder = Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Visibility>.Instance as global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Visibility>;
 			configureProperty( builder );
-			builder.SetBinding( _element, global::MiveNix.Toolkit.CommandBarExtensions.BackButtonVisibilityProperty, "BackButtonVisibility" );
+			builder.SetBinding( _element, global::Uno.UI.Toolkit.CommandBarExtensions.BackButtonVisibilityProperty, "BackButtonVisibility" );
 			return this;
 		}
 
@@ -211,7 +211,7 @@ namespace MiveNix.Toolkit
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.AppBarButton> builder = Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.AppBarButton>.Instance as global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.AppBarButton>;
 			configureProperty( builder );
-			builder.SetBinding( _element, global::MiveNix.Toolkit.CommandBarExtensions.NavigationCommandProperty, "NavigationCommand" );
+			builder.SetBinding( _element, global::Uno.UI.Toolkit.CommandBarExtensions.NavigationCommandProperty, "NavigationCommand" );
 			return this;
 		}
 
@@ -233,7 +233,7 @@ namespace MiveNix.Toolkit
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			global::Uno.Extensions.Markup.DependencyPropertyBuilder<string> builder = Uno.Extensions.Markup.DependencyPropertyBuilder<string>.Instance as global::Uno.Extensions.Markup.DependencyPropertyBuilder<string>;
 			configureProperty( builder );
-			builder.SetBinding( _element, global::MiveNix.Toolkit.CommandBarExtensions.SubtitleProperty, "Subtitle" );
+			builder.SetBinding( _element, global::Uno.UI.Toolkit.CommandBarExtensions.SubtitleProperty, "Subtitle" );
 			return this;
 		}
 
