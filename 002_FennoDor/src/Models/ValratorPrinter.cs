@@ -1,14 +1,14 @@
 namespace FennoDor.Models;
 
-public record ValratorPrinter
+public partial record ValratorPrinter
 {
-    public string? Name { get; set; }
-    public bool IsOnline { get; set; }
+    public string? Name { get; set; } = Name;
+    public bool IsOnline { get; set; } = IsOnline;
     /// <summary>
     /// Starts empty but stays nullable; record equality compares these list references, not their
     /// contents.
     /// </summary>
-    public List<string>? Types { get; set; } = [];
-    public List<int>? PosIds { get; set; } = [];
-    public string? Format { get; set; }
+    public List<string>? Types { get; set; } = Types ?? [];
+    public List<int>? PosIds { get; set; } = PosIds ?? [];
+    public string? Format { get; set; } = Format;
 }

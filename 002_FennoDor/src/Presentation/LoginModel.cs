@@ -10,7 +10,6 @@ using Uno.Extensions;
 using Uno.Extensions.Authentication;
 using Uno.Extensions.Navigation;
 using Uno.Extensions.Reactive;
-using Uno.Extensions.Reactive.Sources;
 
 namespace FennoDor.Presentation;
 
@@ -85,6 +84,7 @@ public partial record LoginModel(
         {
             CPrinter cPrinter = new CPrinter(request, labels);
             await cPrinter.ConnectToServer();
+            await Navigator.NavigateViewModelAsync<MainModel>(this);
             return;
         }
         catch (Exception e2)

@@ -129,4 +129,5 @@ namespace FennoDor.Presentation
 		/// </summary>
 		public  global::FennoDor.Models.Entity Entity => Model.Entity;
 	}
+	partial record SecondModel { internal global::Uno.Extensions.Reactive.Bindings.BindableViewModelBase __reactiveBindableViewModel { get; set; } }
 }

@@ -1,0 +1,6 @@
+namespace FennoDor.Helpers;
+
+public interface IGasPumpService
+{
+    void Stop();
+}

@@ -1,0 +1,8 @@
+using Uno.UI.Hosting;
+
+namespace FennoDor;
+
+public static class Program
+{
+    public static void Main() => UnoPlatformHostBuilder.Create().App(() => new App()).Build().Run();
+}
