@@ -177,9 +177,8 @@ public sealed class ShopServerHost : IDisposable
     {
         try
         {
-            while (await messages.WaitToReadAsync(closed))
+            await foreach (var message in messages.ReadAllAsync(closed))
             {
-                var message = await messages.ReadAsync(closed);
                 await socket.SendAsync(Encoding.UTF8.GetBytes(message), WebSocketMessageType.Text, true, CancellationToken.None);
             }
         }

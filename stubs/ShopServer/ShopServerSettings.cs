@@ -7,10 +7,10 @@ public record ShopAccount(string Email, string Password, string ShopId);
 
 public record ShopServerSettings(string Host, int Port, List<ShopAccount> Accounts)
 {
-    /// <summary>Reads shopserver.json beside this assembly, or the given file.</summary>
-    public static ShopServerSettings Load(string? path = null)
+    /// <summary>Reads shopserver.json beside this assembly.</summary>
+    public static ShopServerSettings Load()
     {
-        path ??= Path.Combine(Path.GetDirectoryName(typeof(ShopServerSettings).Assembly.Location)!, "shopserver.json");
+        var path = Path.Combine(Path.GetDirectoryName(typeof(ShopServerSettings).Assembly.Location)!, "shopserver.json");
         return JsonSerializer.Deserialize<ShopServerSettings>(File.ReadAllText(path), new JsonSerializerOptions(JsonSerializerDefaults.Web))!;
     }
 }

@@ -14,5 +14,5 @@ public static class ListState<T>
 		[CallerMemberName] string? property = null,
 		[CallerFilePath] string? file = null,
 		[CallerLineNumber] int line = 0)
-		=> Core.SourceContext.GetOrCreate(owner).GetOrCreateState($"{file}:{line}:{property}", () => new ListStateImpl<T>(() => ImmutableList<T>.Empty));
+		=> Core.SourceContext.GetOrCreate(owner).GetOrCreateState((file, line, property), () => new ListStateImpl<T>(() => ImmutableList<T>.Empty));
 }

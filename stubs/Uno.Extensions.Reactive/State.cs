@@ -31,5 +31,5 @@ public static class State<T>
 		[CallerMemberName] string? property = null,
 		[CallerFilePath] string? file = null,
 		[CallerLineNumber] int line = 0)
-		=> Core.SourceContext.GetOrCreate(owner).GetOrCreateState($"{file}:{line}:{property}", () => new StateImpl<T>(valueProvider));
+		=> Core.SourceContext.GetOrCreate(owner).GetOrCreateState((file, line, property), () => new StateImpl<T>(valueProvider));
 }

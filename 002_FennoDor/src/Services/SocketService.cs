@@ -77,16 +77,14 @@ public class SocketService : ISocketService
 
     private void Connect()
     {
-        var socket = new ClientWebSocket();
         lock (_gate)
         {
             if (_socket != null)
             {
-                socket.Dispose();
                 return;
             }
-            _socket = socket;
-            _running = RunAsync(socket);
+            _socket = new ClientWebSocket();
+            _running = RunAsync(_socket);
         }
     }
 

@@ -9,7 +9,7 @@ public sealed class SourceContext
 {
 	private static readonly ConditionalWeakTable<object, SourceContext> _contexts = new();
 
-	private readonly ConcurrentDictionary<string, object> _states = new();
+	private readonly ConcurrentDictionary<(string? File, int Line, string? Property), object> _states = new();
 
 	private SourceContext()
 	{
@@ -28,10 +28,10 @@ public sealed class SourceContext
 		=> _contexts.AddOrUpdate(owner, context);
 
 	/// <summary>
-	/// Gets the state kept under <paramref name="key"/> (one per declaring property), making it with
-	/// <paramref name="factory"/> the first time.
+	/// Gets the state kept under <paramref name="key"/> (the declaring property's file, line and name),
+	/// making it with <paramref name="factory"/> the first time.
 	/// </summary>
-	internal TState GetOrCreateState<TState>(string key, Func<TState> factory)
+	internal TState GetOrCreateState<TState>((string? File, int Line, string? Property) key, Func<TState> factory)
 		where TState : class
 		=> (TState)_states.GetOrAdd(key, _ => factory());
 }
