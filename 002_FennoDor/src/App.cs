@@ -17,6 +17,12 @@ namespace FennoDor;
 
 public class App : Application
 {
+    public App()
+    {
+        // The controls' templates and the theme brushes that the pages ask for.
+        Resources.MergedDictionaries.Add(new XamlControlsResources());
+    }
+
     protected override async void OnLaunched(LaunchActivatedEventArgs args)
     {
         var window = new Window();

@@ -4,5 +4,5 @@ namespace FennoDor;
 
 public static class Program
 {
-    public static void Main() => UnoPlatformHostBuilder.Create().App(() => new App()).Build().Run();
+    public static void Main() => UnoPlatformHostBuilder.Create().App(() => new App()).UseX11().Build().Run();
 }
