@@ -83,6 +83,9 @@ internal class StateImpl<T> : IState<T>, IUntypedState
 
 	private static async ValueTask NotifyAsync(ImmutableArray<Subscription> subscriptions, T? value)
 	{
+		// The subscribers are called after the write, not inside it: a two-way binding that writes
+		// this state is done before a subscriber changes it again.
+		await Task.Yield();
 		foreach (var subscription in subscriptions)
 		{
 			await subscription.OnNextAsync(value);

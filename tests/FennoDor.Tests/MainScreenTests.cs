@@ -9,39 +9,39 @@ using Xunit;
 namespace FennoDor.Tests;
 
 /// <summary>
-/// MainPage's job, through BindableMainModel as the page binds it. The device query behind
-/// AvailablePrinters needs the Uno runtime: here it fails, in an async void, on the context the
-/// model is created on, which keeps the failure instead of letting it end the process.
+/// MainPage's job, through BindableMainModel as the page binds it. The printers are the spooler
+/// stand-in's, as the device query lists them off Windows.
 /// </summary>
 public class MainScreenTests
 {
     private readonly Socket _socket = new();
+    private readonly string[] _printers = [Spooler.AddPrinter(), Spooler.AddPrinter()];
     private readonly BindableMainModel _main;
-
-    private readonly UiContext _ui = new();
 
     public MainScreenTests()
     {
-        var previous = SynchronizationContext.Current;
-        SynchronizationContext.SetSynchronizationContext(_ui);
         _main = new BindableMainModel(new Localizer(), Options.Create(new AppConfig { Environment = "Test" }),
             new AuthenticationService(), null!, _socket, new Pump());
-        SynchronizationContext.SetSynchronizationContext(previous);
     }
 
     [Fact]
     public async Task PickedPrintersAreAddedOnceByNameAndThePickIsCleared()
     {
         Assert.Equal("Main - FennoDor - Test", _main.Title);
+        var available = _main.AvailablePrinters.Select(p => p.Name).ToList();
+        Assert.Equal("Add a printer", available[0]);
+        Assert.Contains(_printers[0], available.Skip(1));
+        Assert.Contains(_printers[1], available.Skip(1));
 
-        _main.SelectedPrinter = new ValratorPrinter("EPSON");
-        _main.SelectedPrinter = new ValratorPrinter("Add a printer");
-        _main.SelectedPrinter = new ValratorPrinter("EPSON", true);
-        _main.SelectedPrinter = new ValratorPrinter { Name = "STAR" };
-        await Until(() => _main.SelectedPrinters.Count == 2);
+        // As a user picks: each pick is cleared before the next.
+        foreach (var printer in new[] { new ValratorPrinter(_printers[0]), new ValratorPrinter("Add a printer"),
+            new ValratorPrinter(_printers[0], true), new ValratorPrinter { Name = _printers[1] } })
+        {
+            _main.SelectedPrinter = printer;
+            await Until(() => _main.SelectedPrinter == null);
+        }
 
-        Assert.Equal(["EPSON", "STAR"], _main.SelectedPrinters.Select(p => p.Name));
-        Assert.Null(_main.SelectedPrinter);
+        Assert.Equal(_printers, _main.SelectedPrinters.Select(p => p.Name));
     }
 
     [Fact]
@@ -63,18 +63,6 @@ public class MainScreenTests
             await Task.Delay(20);
         }
         Assert.True(condition());
-    }
-
-    private sealed class UiContext : SynchronizationContext
-    {
-        public List<Exception> Failures { get; } = [];
-
-        public override void Post(SendOrPostCallback callback, object? state) => ThreadPool.QueueUserWorkItem(_ =>
-        {
-            SetSynchronizationContext(this);
-            try { callback(state); }
-            catch (Exception e) { lock (Failures) Failures.Add(e); }
-        });
     }
 
     private sealed class Socket : ISocketService

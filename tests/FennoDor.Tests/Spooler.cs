@@ -4,8 +4,9 @@ namespace FennoDor.Tests;
 
 /// <summary>
 /// The spooler stand-in's folder for this test run: each printer is a file there that collects
-/// its RAW jobs. The native library reads WINSPOOL_DIR from the process environment, which
-/// Environment.SetEnvironmentVariable does not change on Linux, so it is set through libc.
+/// its RAW jobs, and the device query lists it. The native library reads WINSPOOL_DIR from the
+/// process environment, which Environment.SetEnvironmentVariable does not change on Linux, so it is
+/// set through libc as well.
 /// </summary>
 static class Spooler
 {
@@ -15,6 +16,7 @@ static class Spooler
     {
         var folder = Directory.CreateTempSubdirectory("winspool-").FullName;
         setenv("WINSPOOL_DIR", folder, 1);
+        Environment.SetEnvironmentVariable("WINSPOOL_DIR", folder);
         return folder;
     }
 
