@@ -44,7 +44,7 @@ public partial record MainModel(
         {
             await socket._client.WaitUntilConnected();
             var getBumps = await gasPump._bumpClient.GetBumps("asd", 1, 1);
-            var printers = Enum.GetValues(typeof(ValratorPrinter)).Cast<ValratorPrinter>();
+            var printers = BumpExtensions.IdentifierMap.Keys.ToList();
             var availableGasPumps = new ObservableCollection<ValratorPrinter>();
 
             foreach (var printer in printers)
