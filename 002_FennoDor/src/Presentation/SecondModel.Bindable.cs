@@ -92,6 +92,7 @@ namespace FennoDor.Presentation
 			// forwarded.
 			__Reactive_BindableInitializeForUpdatedModel(updatedModel, global::Uno.Extensions.Reactive.Core.SourceContext.GetOrCreate(updatedModel));
 			global::Uno.Extensions.Reactive.Bindings.BindableViewModelBase.__Reactive_TryPatchBindableProperties(originalModel, updatedModel);
+			Model = (global::FennoDor.Presentation.SecondModel)updatedModel;
 			// An empty property name tells bindings that every property may have changed, so the
 			// interface rereads all values from the new model.
 			RaisePropertyChanged("");
