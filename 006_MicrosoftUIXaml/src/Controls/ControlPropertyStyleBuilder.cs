@@ -6,6 +6,6 @@ namespace Microsoft.UI.Xaml.Controls;
 /// <summary>
 /// Keeps the builder parameter, but no members use it yet.
 /// </summary>
-public class ControlPropertyStyleBuilder<T>(Uno.Extensions.Markup.StyleBuilder<T> builder) where T : Microsoft.UI.Xaml.DependencyObject
+public partial class ControlPropertyStyleBuilder<T>(Uno.Extensions.Markup.StyleBuilder<T> builder) where T : Microsoft.UI.Xaml.DependencyObject
 {
 }
