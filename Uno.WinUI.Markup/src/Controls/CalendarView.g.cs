@@ -3,7 +3,7 @@ using Windows.UI;
 namespace Microsoft.UI.Xaml.Controls;
 public static partial class CalendarViewMarkup
 {
-#if false // built once: the same overloads are in CalendarViewMarkup.5.cs
+#if false // built once: the same overloads are in CalendarViewMarkup.OutOfScopeAndPressed.cs
 	[global::Uno.Extensions.Markup.Internals.MarkupExtension()]
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 	public static T SelectedBorderBrush<T, TSource>(this T element, global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null)

@@ -384,7 +384,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public static T SelectedForeground<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, global::Microsoft.UI.Xaml.Media.Brush> convertDelegate, [CallerArgumentExpression("propertyBinding")] string? propertyBindingExpression = default)
 			where T : global::Microsoft.UI.Xaml.Controls.Primitives.ListViewItemPresenter =>
 				element.SelectedForeground(b => b.Binding<TSource>(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
-#if false // built once: the same overload is in ListViewItemPresenterMarkup.7.cs
+#if false // built once: the same overload is in ListViewItemPresenterMarkup.SelectedPointerOverAndPressed.cs
 		/// <summary>
 		/// Sets the SelectedInnerBorderBrush property
 		/// </summary>
