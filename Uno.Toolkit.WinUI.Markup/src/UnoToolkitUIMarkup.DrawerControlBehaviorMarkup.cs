@@ -425,7 +425,7 @@ namespace Uno.Toolkit.UI
         {
             var builder = global::Uno.Toolkit.UI.DrawerControlBehaviorPropertyBuilder.GetInstance(element);
             configure(builder);
-            return (T)element;
+            return element;
         }
 
         [GeneratedCode("Uno.Extensions.Markup", "5.3.2+Branch.release-stable-5.3.Sha.a71060f1b112f527e09093775da11400b8175cdd.a71060f1b112f527e09093775da11400b8175cdd")]
