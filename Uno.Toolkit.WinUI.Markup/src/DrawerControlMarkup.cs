@@ -19,9 +19,8 @@ namespace Uno.Toolkit.UI
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.2+Branch.release-stable-5.3.Sha.a71060f1b112f527e09093775da11400b8175cdd.a71060f1b112f527e09093775da11400b8175cdd")]
 		public static T DrawerBackground<T>(this T element, global::Microsoft.UI.Xaml.Media.Brush drawerBackground) where T : global::Uno.Toolkit.UI.DrawerControl
 		{
-			global::Microsoft.UI.Xaml.Media.Brush generatedDrawerBackground = drawerBackground;
-			global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent(generatedDrawerBackground, element);
-			return element.Apply(e=>(e as Uno.Toolkit.UI.DrawerControl).DrawerBackground = generatedDrawerBackground);
+			global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent(drawerBackground, element);
+			return element.Apply(e=>(e as Uno.Toolkit.UI.DrawerControl).DrawerBackground = drawerBackground);
 		}
 
 		///<summary>Gets or sets a Brush object that is used to paint the drawer area.</summary>
@@ -217,9 +216,8 @@ namespace Uno.Toolkit.UI
 		[GeneratedCode("Uno.Extensions.Markup", "5.3.2+Branch.release-stable-5.3.Sha.a71060f1b112f527e09093775da11400b8175cdd.a71060f1b112f527e09093775da11400b8175cdd")]
 		public static T LightDismissOverlayBackground<T>(this T element, global::Microsoft.UI.Xaml.Media.Brush lightDismissOverlayBackground) where T : global::Uno.Toolkit.UI.DrawerControl
 		{
-			global::Microsoft.UI.Xaml.Media.Brush generatedLightDismissOverlayBackground = lightDismissOverlayBackground;
-			global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent(generatedLightDismissOverlayBackground, element);
-			return element.Apply(e=>(e as Uno.Toolkit.UI.DrawerControl).LightDismissOverlayBackground = generatedLightDismissOverlayBackground);
+			global::Uno.Extensions.Markup.ResourceObserver.SetResourceParent(lightDismissOverlayBackground, element);
+			return element.Apply(e=>(e as Uno.Toolkit.UI.DrawerControl).LightDismissOverlayBackground = lightDismissOverlayBackground);
 		}
 
 		///<summary>Gets or sets a Brush object that is used to paint the drawer area while overlay is active because of light dismiss</summary>
