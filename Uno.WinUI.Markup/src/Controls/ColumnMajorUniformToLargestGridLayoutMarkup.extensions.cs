@@ -17,7 +17,7 @@ namespace Microsoft.UI.Xaml.Controls
 public static class ColumnMajorUniformToLargestGridLayoutMarkup
 {
 #region ColumnSpacing
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='ColumnSpacingComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='ColumnSpacingComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T ColumnSpacing<T>( this T element, double columnSpacing) where T : ColumnMajorUniformToLargestGridLayout
@@ -26,7 +26,7 @@ public static T ColumnSpacing<T>( this T element, double columnSpacing) where T 
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='ColumnSpacingComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='ColumnSpacingComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T ColumnSpacing<T>(this T element, Action<IDependencyPropertyBuilder<double>> configureProperty) where T : ColumnMajorUniformToLargestGridLayout
@@ -37,7 +37,7 @@ public static T ColumnSpacing<T>(this T element, Action<IDependencyPropertyBuild
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='ColumnSpacingComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='ColumnSpacingComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T ColumnSpacing<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default) where T : ColumnMajorUniformToLargestGridLayout
@@ -46,7 +46,7 @@ public static T ColumnSpacing<T, TSource>(this T element, Func<TSource> property
 		.Binding(propertyBinding, propertyBindingExpression));
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='ColumnSpacingComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='ColumnSpacingComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T ColumnSpacing<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, double> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default) where T : ColumnMajorUniformToLargestGridLayout
@@ -59,7 +59,7 @@ public static T ColumnSpacing<T, TSource>(this T element, Func<TSource> property
 #endregion
 
 #region MaxColumns
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='MaxColumnsComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='MaxColumnsComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T MaxColumns<T>( this T element, int maxColumns) where T : ColumnMajorUniformToLargestGridLayout
@@ -68,7 +68,7 @@ public static T MaxColumns<T>( this T element, int maxColumns) where T : ColumnM
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='MaxColumnsComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='MaxColumnsComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T MaxColumns<T>(this T element, Action<IDependencyPropertyBuilder<int>> configureProperty) where T : ColumnMajorUniformToLargestGridLayout
@@ -79,7 +79,7 @@ public static T MaxColumns<T>(this T element, Action<IDependencyPropertyBuilder<
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='MaxColumnsComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='MaxColumnsComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T MaxColumns<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default) where T : ColumnMajorUniformToLargestGridLayout
@@ -88,7 +88,7 @@ public static T MaxColumns<T, TSource>(this T element, Func<TSource> propertyBin
 		.Binding(propertyBinding, propertyBindingExpression));
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='MaxColumnsComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='MaxColumnsComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T MaxColumns<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, int> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default) where T : ColumnMajorUniformToLargestGridLayout
@@ -101,7 +101,7 @@ public static T MaxColumns<T, TSource>(this T element, Func<TSource> propertyBin
 #endregion
 
 #region RowSpacing
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='RowSpacingComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='RowSpacingComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T RowSpacing<T>( this T element, double rowSpacing) where T : ColumnMajorUniformToLargestGridLayout
@@ -110,7 +110,7 @@ public static T RowSpacing<T>( this T element, double rowSpacing) where T : Colu
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='RowSpacingComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='RowSpacingComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T RowSpacing<T>(this T element, Action<IDependencyPropertyBuilder<double>> configureProperty) where T : ColumnMajorUniformToLargestGridLayout
@@ -121,7 +121,7 @@ public static T RowSpacing<T>(this T element, Action<IDependencyPropertyBuilder<
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='RowSpacingComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='RowSpacingComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T RowSpacing<T, TSource>(this T element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default) where T : ColumnMajorUniformToLargestGridLayout
@@ -130,7 +130,7 @@ public static T RowSpacing<T, TSource>(this T element, Func<TSource> propertyBin
 		.Binding(propertyBinding, propertyBindingExpression));
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='RowSpacingComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/ColumnMajorUniformToLargestGridLayoutMarkup.xmldoc/Data[@name='RowSpacingComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static T RowSpacing<T, TSource>(this T element, Func<TSource> propertyBinding, Func<TSource, double> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default) where T : ColumnMajorUniformToLargestGridLayout

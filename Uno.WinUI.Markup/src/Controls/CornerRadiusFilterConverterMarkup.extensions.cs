@@ -17,7 +17,7 @@ namespace Microsoft.UI.Xaml.Controls
 public static class CornerRadiusFilterConverterMarkup
 {
 #region Filter
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='FilterComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='FilterComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusFilterConverter Filter(this CornerRadiusFilterConverter element, CornerRadiusFilterKind filter)
@@ -26,7 +26,7 @@ public static CornerRadiusFilterConverter Filter(this CornerRadiusFilterConverte
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='FilterComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='FilterComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusFilterConverter Filter(this CornerRadiusFilterConverter element, Action<IDependencyPropertyBuilder<CornerRadiusFilterKind>> configureProperty)
@@ -37,7 +37,7 @@ public static CornerRadiusFilterConverter Filter(this CornerRadiusFilterConverte
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='FilterComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='FilterComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusFilterConverter Filter<TSource>(this CornerRadiusFilterConverter element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default)
@@ -46,7 +46,7 @@ public static CornerRadiusFilterConverter Filter<TSource>(this CornerRadiusFilte
 		.Binding(propertyBinding, propertyBindingExpression));
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='FilterComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='FilterComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusFilterConverter Filter<TSource>(this CornerRadiusFilterConverter element, Func<TSource> propertyBinding, Func<TSource, CornerRadiusFilterKind> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default)
@@ -59,7 +59,7 @@ public static CornerRadiusFilterConverter Filter<TSource>(this CornerRadiusFilte
 #endregion
 
 #region Scale
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='ScaleComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='ScaleComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusFilterConverter Scale(this CornerRadiusFilterConverter element, double scale)
@@ -68,7 +68,7 @@ public static CornerRadiusFilterConverter Scale(this CornerRadiusFilterConverter
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='ScaleComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='ScaleComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusFilterConverter Scale(this CornerRadiusFilterConverter element, Action<IDependencyPropertyBuilder<double>> configureProperty)
@@ -79,7 +79,7 @@ public static CornerRadiusFilterConverter Scale(this CornerRadiusFilterConverter
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='ScaleComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='ScaleComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusFilterConverter Scale<TSource>(this CornerRadiusFilterConverter element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default)
@@ -88,7 +88,7 @@ public static CornerRadiusFilterConverter Scale<TSource>(this CornerRadiusFilter
 		.Binding(propertyBinding, propertyBindingExpression));
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='ScaleComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusFilterConverterMarkup.xmldoc/Data[@name='ScaleComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusFilterConverter Scale<TSource>(this CornerRadiusFilterConverter element, Func<TSource> propertyBinding, Func<TSource, double> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default)

@@ -17,7 +17,7 @@ namespace Microsoft.UI.Xaml.Controls
 public static class CornerRadiusToThicknessConverterMarkup
 {
 #region ConversionKind
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='ConversionKindComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='ConversionKindComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusToThicknessConverter ConversionKind(this CornerRadiusToThicknessConverter element, CornerRadiusToThicknessConverterKind conversionKind)
@@ -26,7 +26,7 @@ public static CornerRadiusToThicknessConverter ConversionKind(this CornerRadiusT
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='ConversionKindComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='ConversionKindComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusToThicknessConverter ConversionKind(this CornerRadiusToThicknessConverter element, Action<IDependencyPropertyBuilder<CornerRadiusToThicknessConverterKind>> configureProperty)
@@ -37,7 +37,7 @@ public static CornerRadiusToThicknessConverter ConversionKind(this CornerRadiusT
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='ConversionKindComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='ConversionKindComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusToThicknessConverter ConversionKind<TSource>(this CornerRadiusToThicknessConverter element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default)
@@ -46,7 +46,7 @@ public static CornerRadiusToThicknessConverter ConversionKind<TSource>(this Corn
 		.Binding(propertyBinding, propertyBindingExpression));
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='ConversionKindComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='ConversionKindComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusToThicknessConverter ConversionKind<TSource>(this CornerRadiusToThicknessConverter element, Func<TSource> propertyBinding, Func<TSource, CornerRadiusToThicknessConverterKind> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default)
@@ -59,7 +59,7 @@ public static CornerRadiusToThicknessConverter ConversionKind<TSource>(this Corn
 #endregion
 
 #region Multiplier
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='MultiplierComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='MultiplierComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusToThicknessConverter Multiplier(this CornerRadiusToThicknessConverter element, double multiplier)
@@ -68,7 +68,7 @@ public static CornerRadiusToThicknessConverter Multiplier(this CornerRadiusToThi
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='MultiplierComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='MultiplierComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusToThicknessConverter Multiplier(this CornerRadiusToThicknessConverter element, Action<IDependencyPropertyBuilder<double>> configureProperty)
@@ -79,7 +79,7 @@ public static CornerRadiusToThicknessConverter Multiplier(this CornerRadiusToThi
 	return element;
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='MultiplierComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='MultiplierComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusToThicknessConverter Multiplier<TSource>(this CornerRadiusToThicknessConverter element, Func<TSource> propertyBinding, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default)
@@ -88,7 +88,7 @@ public static CornerRadiusToThicknessConverter Multiplier<TSource>(this CornerRa
 		.Binding(propertyBinding, propertyBindingExpression));
 }
 
-/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="MiveNix.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='MultiplierComment']/*" />
+/// <include file="../../CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc" path="Uno.UI.Toolkit/CodeGen/UnoExtensionsModifiers/CornerRadiusToThicknessConverterMarkup.xmldoc/Data[@name='MultiplierComment']/*" />
 [MarkupExtension]
 [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 public static CornerRadiusToThicknessConverter Multiplier<TSource>(this CornerRadiusToThicknessConverter element, Func<TSource> propertyBinding, Func<TSource, double> convertDelegate, [CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = default)

@@ -25,7 +25,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-		_builder.Add(MiveNix.Toolkit.CommandBarExtensions.BackButtonForegroundProperty, "BackButtonForeground", backButtonForeground);
+		_builder.Add(Uno.UI.Toolkit.CommandBarExtensions.BackButtonForegroundProperty, "BackButtonForeground", backButtonForeground);
 		return this;
 		
 	}
@@ -37,7 +37,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-	_builder.Add<Microsoft.UI.Xaml.Media.Brush>(MiveNix.Toolkit.CommandBarExtensions.BackButtonForegroundProperty, "BackButtonForeground", "BackButtonForeground", configureProperty);
+	_builder.Add<Microsoft.UI.Xaml.Media.Brush>(Uno.UI.Toolkit.CommandBarExtensions.BackButtonForegroundProperty, "BackButtonForeground", "BackButtonForeground", configureProperty);
 		return this;
 	}
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -69,7 +69,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-		_builder.Add(MiveNix.Toolkit.CommandBarExtensions.BackButtonIconProperty, "BackButtonIcon", backButtonIcon);
+		_builder.Add(Uno.UI.Toolkit.CommandBarExtensions.BackButtonIconProperty, "BackButtonIcon", backButtonIcon);
 		return this;
 		
 	}
@@ -81,7 +81,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-	_builder.Add<Microsoft.UI.Xaml.Controls.IconElement>(MiveNix.Toolkit.CommandBarExtensions.BackButtonIconProperty, "BackButtonIcon", "BackButtonIcon", configureProperty);
+	_builder.Add<Microsoft.UI.Xaml.Controls.IconElement>(Uno.UI.Toolkit.CommandBarExtensions.BackButtonIconProperty, "BackButtonIcon", "BackButtonIcon", configureProperty);
 		return this;
 	}
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -102,7 +102,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-		_builder.Add(MiveNix.Toolkit.CommandBarExtensions.BackButtonTitleProperty, "BackButtonTitle", backButtonTitle);
+		_builder.Add(Uno.UI.Toolkit.CommandBarExtensions.BackButtonTitleProperty, "BackButtonTitle", backButtonTitle);
 		return this;
 		
 	}
@@ -114,7 +114,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-	_builder.Add<string>(MiveNix.Toolkit.CommandBarExtensions.BackButtonTitleProperty, "BackButtonTitle", "BackButtonTitle", configureProperty);
+	_builder.Add<string>(Uno.UI.Toolkit.CommandBarExtensions.BackButtonTitleProperty, "BackButtonTitle", "BackButtonTitle", configureProperty);
 		return this;
 	}
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -135,7 +135,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-		_builder.Add(MiveNix.Toolkit.CommandBarExtensions.BackButtonVisibilityProperty, "BackButtonVisibility", backButtonVisibility);
+		_builder.Add(Uno.UI.Toolkit.CommandBarExtensions.BackButtonVisibilityProperty, "BackButtonVisibility", backButtonVisibility);
 		return this;
 		
 	}
@@ -147,7 +147,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-	_builder.Add<Microsoft.UI.Xaml.Visibility>(MiveNix.Toolkit.CommandBarExtensions.BackButtonVisibilityProperty, "BackButtonVisibility", "BackButtonVisibility", configureProperty);
+	_builder.Add<Microsoft.UI.Xaml.Visibility>(Uno.UI.Toolkit.CommandBarExtensions.BackButtonVisibilityProperty, "BackButtonVisibility", "BackButtonVisibility", configureProperty);
 		return this;
 	}
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -177,7 +177,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-		_builder.Add(MiveNix.Toolkit.CommandBarExtensions.NavigationCommandProperty, "NavigationCommand", navigationCommand);
+		_builder.Add(Uno.UI.Toolkit.CommandBarExtensions.NavigationCommandProperty, "NavigationCommand", navigationCommand);
 		return this;
 		
 	}
@@ -189,7 +189,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-	_builder.Add<Microsoft.UI.Xaml.Controls.AppBarButton>(MiveNix.Toolkit.CommandBarExtensions.NavigationCommandProperty, "NavigationCommand", "NavigationCommand", configureProperty);
+	_builder.Add<Microsoft.UI.Xaml.Controls.AppBarButton>(Uno.UI.Toolkit.CommandBarExtensions.NavigationCommandProperty, "NavigationCommand", "NavigationCommand", configureProperty);
 		return this;
 	}
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -210,7 +210,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-		_builder.Add(MiveNix.Toolkit.CommandBarExtensions.SubtitleProperty, "Subtitle", subtitle);
+		_builder.Add(Uno.UI.Toolkit.CommandBarExtensions.SubtitleProperty, "Subtitle", subtitle);
 		return this;
 		
 	}
@@ -222,7 +222,7 @@ where T : Microsoft.UI.Xaml.DependencyObject
 			throw new global::System.Exception("The StyleBuilder is null or has not been set.");
 		}
 
-	_builder.Add<string>(MiveNix.Toolkit.CommandBarExtensions.SubtitleProperty, "Subtitle", "Subtitle", configureProperty);
+	_builder.Add<string>(Uno.UI.Toolkit.CommandBarExtensions.SubtitleProperty, "Subtitle", "Subtitle", configureProperty);
 		return this;
 	}
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

@@ -30,27 +30,27 @@ public static class CommandBarExtensionsMarkup
 	{
 		if (backButtonForeground != default)
 		{
-			element.SetValue(MiveNix.Toolkit.CommandBarExtensions.BackButtonForegroundProperty, backButtonForeground);
+			element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.BackButtonForegroundProperty, backButtonForeground);
 		}
 		if (backButtonIcon != default)
 		{
-			element.SetValue(MiveNix.Toolkit.CommandBarExtensions.BackButtonIconProperty, backButtonIcon);
+			element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.BackButtonIconProperty, backButtonIcon);
 		}
 		if (backButtonTitle != default)
 		{
-			element.SetValue(MiveNix.Toolkit.CommandBarExtensions.BackButtonTitleProperty, backButtonTitle);
+			element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.BackButtonTitleProperty, backButtonTitle);
 		}
 		if (backButtonVisibility != default)
 		{
-			element.SetValue(MiveNix.Toolkit.CommandBarExtensions.BackButtonVisibilityProperty, backButtonVisibility);
+			element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.BackButtonVisibilityProperty, backButtonVisibility);
 		}
 		if (navigationCommand != default)
 		{
-			element.SetValue(MiveNix.Toolkit.CommandBarExtensions.NavigationCommandProperty, navigationCommand);
+			element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.NavigationCommandProperty, navigationCommand);
 		}
 		if (subtitle != default)
 		{
-			element.SetValue(MiveNix.Toolkit.CommandBarExtensions.SubtitleProperty, subtitle);
+			element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.SubtitleProperty, subtitle);
 		}
 
 		return element;

@@ -10,7 +10,7 @@ namespace Uno.UI.Toolkit;
 #pragma warning disable  // Disable all warnings
 public class MenuFlyoutExtensionsPropertyBuilder
 {
-	private static  MiveNix.Toolkit.MenuFlyoutExtensionsPropertyBuilder _instance;
+	private static  Uno.UI.Toolkit.MenuFlyoutExtensionsPropertyBuilder _instance;
 	private MenuFlyoutExtensionsPropertyBuilder()
 	{
 	}
@@ -39,19 +39,19 @@ public class MenuFlyoutExtensionsPropertyBuilder
 	}
 	private WeakReference<Microsoft.UI.Xaml.DependencyObject> _weakElement { get; set; }
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
-	public MiveNix.Toolkit.MenuFlyoutExtensionsPropertyBuilder CancelTextIosOverride(string cancelTextIosOverride)
+	public Uno.UI.Toolkit.MenuFlyoutExtensionsPropertyBuilder CancelTextIosOverride(string cancelTextIosOverride)
 	{
 		if (_element == null)
 		{
 			throw new global::System.Exception("The Element is null or has not been set.");
 		}
 
-		_element.SetValue(MiveNix.Toolkit.MenuFlyoutExtensions.CancelTextIosOverrideProperty, cancelTextIosOverride);
+		_element.SetValue(Uno.UI.Toolkit.MenuFlyoutExtensions.CancelTextIosOverrideProperty, cancelTextIosOverride);
 		return this;
 		
 	}
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
-	public MiveNix.Toolkit.MenuFlyoutExtensionsPropertyBuilder CancelTextIosOverride(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<string>> configureProperty)
+	public Uno.UI.Toolkit.MenuFlyoutExtensionsPropertyBuilder CancelTextIosOverride(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<string>> configureProperty)
 	{
 		if (_element == null)
 		{
@@ -60,25 +60,25 @@ public class MenuFlyoutExtensionsPropertyBuilder
 
 		var b = Uno.Extensions.Markup.DependencyPropertyBuilder<string>.Instance;
 		configureProperty.Invoke(b);
-		b.SetBinding(_element, MiveNix.Toolkit.MenuFlyoutExtensions.CancelTextIosOverrideProperty, "CancelTextIosOverride");
+		b.SetBinding(_element, Uno.UI.Toolkit.MenuFlyoutExtensions.CancelTextIosOverrideProperty, "CancelTextIosOverride");
 		return this;
 	}
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
-	public MiveNix.Toolkit.MenuFlyoutExtensionsPropertyBuilder CancelTextIosOverride<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null)
+	public Uno.UI.Toolkit.MenuFlyoutExtensionsPropertyBuilder CancelTextIosOverride<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null)
 	{
 		return CancelTextIosOverride(b => b.Binding(propertyBinding, propertyBindingExpression));
 	}
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
-	public MiveNix.Toolkit.MenuFlyoutExtensionsPropertyBuilder CancelTextIosOverride<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, string> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null)
+	public Uno.UI.Toolkit.MenuFlyoutExtensionsPropertyBuilder CancelTextIosOverride<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, string> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null)
 	{
 		return CancelTextIosOverride(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 	}
 	[global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
-	public static  MiveNix.Toolkit.MenuFlyoutExtensionsPropertyBuilder GetInstance(Microsoft.UI.Xaml.DependencyObject element) 
+	public static  Uno.UI.Toolkit.MenuFlyoutExtensionsPropertyBuilder GetInstance(Microsoft.UI.Xaml.DependencyObject element) 
 	{
 		if(_instance == null)
 		{
-			_instance = new MiveNix.Toolkit.MenuFlyoutExtensionsPropertyBuilder();
+			_instance = new Uno.UI.Toolkit.MenuFlyoutExtensionsPropertyBuilder();
 		}
 		_instance._element = element;
 		return _instance;

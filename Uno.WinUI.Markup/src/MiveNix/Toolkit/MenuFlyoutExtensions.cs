@@ -68,7 +68,7 @@ public static class MenuFlyoutExtensionsMarkup
         string? cancelTextIosOverride = default
         ) where T : DependencyObject
     {
-        if (cancelTextIosOverride is not null) element.SetValue(MiveNix.Toolkit.MenuFlyoutExtensions.CancelTextIosOverrideProperty, cancelTextIosOverride);
+        if (cancelTextIosOverride is not null) element.SetValue(Uno.UI.Toolkit.MenuFlyoutExtensions.CancelTextIosOverrideProperty, cancelTextIosOverride);
         return element;
     }
 

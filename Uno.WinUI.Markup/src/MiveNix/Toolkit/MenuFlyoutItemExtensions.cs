@@ -130,7 +130,7 @@ public static class MenuFlyoutItemExtensionsMarkup
         bool? isDestructive = default
         ) where T : DependencyObject
     {
-        if (isDestructive is not null) element.SetValue(MiveNix.Toolkit.MenuFlyoutItemExtensions.IsDestructiveProperty, isDestructive);
+        if (isDestructive is not null) element.SetValue(Uno.UI.Toolkit.MenuFlyoutItemExtensions.IsDestructiveProperty, isDestructive);
         return element;
     }
 

@@ -130,7 +130,7 @@ public static class SplitViewExtensionsMarkup
         bool? isPaneEnabled = default
         ) where T : DependencyObject
     {
-        if (isPaneEnabled is not null) element.SetValue(MiveNix.Toolkit.SplitViewExtensions.IsPaneEnabledProperty, isPaneEnabled);
+        if (isPaneEnabled is not null) element.SetValue(Uno.UI.Toolkit.SplitViewExtensions.IsPaneEnabledProperty, isPaneEnabled);
         return element;
     }
 

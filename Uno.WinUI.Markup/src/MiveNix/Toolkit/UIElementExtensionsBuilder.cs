@@ -164,7 +164,7 @@ public static class UIElementExtensionsMarkup
     {
         if(elevation is not null)
 		{
-		    element.SetValue(MiveNix.Toolkit.UIElementExtensions.ElevationProperty, elevation);
+		    element.SetValue(Uno.UI.Toolkit.UIElementExtensions.ElevationProperty, elevation);
 		}
         return element;
     }

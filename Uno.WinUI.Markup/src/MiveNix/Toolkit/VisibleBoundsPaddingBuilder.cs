@@ -178,7 +178,7 @@ public static class VisibleBoundsPaddingMarkup
     {
         if (paddingMask is not null)
         {
-            element.SetValue(MiveNix.Toolkit.VisibleBoundsPadding.PaddingMaskProperty, paddingMask);
+            element.SetValue(Uno.UI.Toolkit.VisibleBoundsPadding.PaddingMaskProperty, paddingMask);
         }
         return element;
     }

@@ -49,14 +49,14 @@ namespace Uno.UI.Toolkit
 
 		System.WeakReference<global::Microsoft.UI.Xaml.DependencyObject> _weakElement { get; set; }
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground(global::Microsoft.UI.Xaml.Media.Brush backButtonForeground)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground(global::Microsoft.UI.Xaml.Media.Brush backButtonForeground)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); }
-			_element.SetValue(MiveNix.Toolkit.CommandBarExtensions.BackButtonForegroundProperty, backButtonForeground );
+			_element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.BackButtonForegroundProperty, backButtonForeground );
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Media.Brush>> configureProperty)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Media.Brush>> configureProperty)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			// The builder is a shared static instance from the markup library. It is configured
@@ -75,9 +75,9 @@ namespace Uno.UI.Toolkit
 		/// This wraps the colour in a new SolidColorBrush on every call, so each element gets its
 		/// own brush instance.
 		/// </summary>
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground(global::Windows.UI.Color solidColor) => BackButtonForeground(new Microsoft.UI.Xaml.Media.SolidColorBrush(solidColor));
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground(global::Windows.UI.Color solidColor) => BackButtonForeground(new Microsoft.UI.Xaml.Media.SolidColorBrush(solidColor));
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground(string hexString)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground(string hexString)
 		{
 			// The string is parsed by the XAML type converter, so it accepts the same colour
 			// formats XAML does. A string that cannot be parsed fails here, before anything is
@@ -90,20 +90,20 @@ namespace Uno.UI.Toolkit
 		/// vm.Color", and the binding helper uses it as the path. An explicit value overrides that
 		/// text.
 		/// </summary>
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> BackButtonForeground(b => b.Binding(propertyBinding, propertyBindingExpression));
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, Microsoft.UI.Xaml.Media.Brush> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonForeground<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, Microsoft.UI.Xaml.Media.Brush> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> BackButtonForeground(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonIcon(global::Microsoft.UI.Xaml.Controls.IconElement backButtonIcon)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonIcon(global::Microsoft.UI.Xaml.Controls.IconElement backButtonIcon)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); }
-			_element.SetValue(MiveNix.Toolkit.CommandBarExtensions.BackButtonIconProperty, backButtonIcon );
+			_element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.BackButtonIconProperty, backButtonIcon );
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonIcon(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.IconElement>> configureProperty)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonIcon(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.IconElement>> configureProperty)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.IconElement> builder = Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.IconElement>.Instance as global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.IconElement>;
@@ -112,20 +112,20 @@ namespace Uno.UI.Toolkit
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonIcon<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonIcon<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> BackButtonIcon(b => b.Binding(propertyBinding, propertyBindingExpression));
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonIcon<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, Microsoft.UI.Xaml.Controls.IconElement> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonIcon<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, Microsoft.UI.Xaml.Controls.IconElement> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> BackButtonIcon(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonTitle(string backButtonTitle)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonTitle(string backButtonTitle)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); }
-			_element.SetValue(MiveNix.Toolkit.CommandBarExtensions.BackButtonTitleProperty, backButtonTitle );
+			_element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.BackButtonTitleProperty, backButtonTitle );
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonTitle(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<string>> configureProperty)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonTitle(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<string>> configureProperty)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			global::Uno.Extensions.Markup.DependencyPropertyBuilder<string> builder = Uno.Extensions.Markup.DependencyPropertyBuilder<string>.Instance as global::Uno.Extensions.Markup.DependencyPropertyBuilder<string>;
@@ -134,20 +134,20 @@ namespace Uno.UI.Toolkit
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonTitle<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonTitle<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> BackButtonTitle(b => b.Binding(propertyBinding, propertyBindingExpression));
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonTitle<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, string> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonTitle<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, string> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> BackButtonTitle(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonVisibility(global::Microsoft.UI.Xaml.Visibility backButtonVisibility)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonVisibility(global::Microsoft.UI.Xaml.Visibility backButtonVisibility)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); }
-			_element.SetValue(MiveNix.Toolkit.CommandBarExtensions.BackButtonVisibilityProperty, backButtonVisibility );
+			_element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.BackButtonVisibilityProperty, backButtonVisibility );
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonVisibility(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Visibility>> configureProperty)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonVisibility(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Visibility>> configureProperty)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Visibility> builder = Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Visibility>.Instance as global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Visibility>;
@@ -156,23 +156,23 @@ namespace Uno.UI.Toolkit
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonVisibility<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonVisibility<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> BackButtonVisibility(b => b.Binding(propertyBinding, propertyBindingExpression));
 
 		/// <summary>
 		/// This overload is picked for bool sources. It maps true to Visible and false to
 		/// Collapsed, so a false source hides the back button and removes it from layout.
 		/// </summary>
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonVisibility(global::System.Func<bool> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonVisibility(global::System.Func<bool> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> BackButtonVisibility( propertyBinding, b => b ? global::Microsoft.UI.Xaml.Visibility.Visible : global::Microsoft.UI.Xaml.Visibility.Collapsed, propertyBindingExpression );
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonVisibility<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, Microsoft.UI.Xaml.Visibility> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder BackButtonVisibility<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, Microsoft.UI.Xaml.Visibility> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> BackButtonVisibility(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 
 		/// <summary>
 		/// This field holds the single shared builder that GetInstance reuses on every call.
 		/// </summary>
-		private static MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder _instance = null;
+		private static Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder _instance = null;
 
 		/// <summary>
 		/// The constructor is private, so GetInstance is the only way to get a builder and its
@@ -187,11 +187,11 @@ namespace Uno.UI.Toolkit
 		/// element. A builder kept from an earlier call therefore writes to whatever element was
 		/// passed last, so use the result right away in one fluent chain rather than storing it.
 		/// </summary>
-		public static MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder GetInstance( global::Microsoft.UI.Xaml.DependencyObject element)
+		public static Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder GetInstance( global::Microsoft.UI.Xaml.DependencyObject element)
 		{
 			// The instance is made lazily and never reset. No lock guards this, so it assumes
 			// calls come from one thread, normally the UI thread.
-			_instance ??= new MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder();
+			_instance ??= new Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder();
 			// This overwrites the target of any chain still in use. Passing null clears the weak
 			// reference, and every setter then throws until GetInstance is called again with an
 			// element.
@@ -199,14 +199,14 @@ namespace Uno.UI.Toolkit
 			return _instance;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder NavigationCommand(global::Microsoft.UI.Xaml.Controls.AppBarButton navigationCommand)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder NavigationCommand(global::Microsoft.UI.Xaml.Controls.AppBarButton navigationCommand)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); }
-			_element.SetValue(MiveNix.Toolkit.CommandBarExtensions.NavigationCommandProperty, navigationCommand );
+			_element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.NavigationCommandProperty, navigationCommand );
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder NavigationCommand(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.AppBarButton>> configureProperty)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder NavigationCommand(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.AppBarButton>> configureProperty)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.AppBarButton> builder = Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.AppBarButton>.Instance as global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Controls.AppBarButton>;
@@ -215,20 +215,20 @@ namespace Uno.UI.Toolkit
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder NavigationCommand<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder NavigationCommand<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> NavigationCommand(b => b.Binding(propertyBinding, propertyBindingExpression));
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder NavigationCommand<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, Microsoft.UI.Xaml.Controls.AppBarButton> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder NavigationCommand<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, Microsoft.UI.Xaml.Controls.AppBarButton> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> NavigationCommand(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder Subtitle(string subtitle)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder Subtitle(string subtitle)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); }
-			_element.SetValue(MiveNix.Toolkit.CommandBarExtensions.SubtitleProperty, subtitle );
+			_element.SetValue(Uno.UI.Toolkit.CommandBarExtensions.SubtitleProperty, subtitle );
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder Subtitle(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<string>> configureProperty)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder Subtitle(global::System.Action<Uno.Extensions.Markup.IDependencyPropertyBuilder<string>> configureProperty)
 		{
 			if (_element == null) { throw new global::System.Exception("The Element is null or has not been set."); };
 			global::Uno.Extensions.Markup.DependencyPropertyBuilder<string> builder = Uno.Extensions.Markup.DependencyPropertyBuilder<string>.Instance as global::Uno.Extensions.Markup.DependencyPropertyBuilder<string>;
@@ -237,10 +237,10 @@ namespace Uno.UI.Toolkit
 			return this;
 		}
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder Subtitle<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder Subtitle<TSource>(global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> Subtitle(b => b.Binding(propertyBinding, propertyBindingExpression));
 
-		public MiveNix.Toolkit.CommandBarExtensionsPropertyBuilder Subtitle<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, string> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
+		public Uno.UI.Toolkit.CommandBarExtensionsPropertyBuilder Subtitle<TSource>(global::System.Func<TSource> propertyBinding, global::System.Func<TSource, string> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(propertyBinding))] string propertyBindingExpression = null)
 		=> Subtitle(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 	}
 
@@ -250,48 +250,48 @@ namespace Uno.UI.Toolkit
 	/// </summary>
 	public static class CSharpMarkupAttachedPropertyStyleBuilderExtensions
 	{
-		public static Uno.Extensions.Markup.StyleBuilder<T> CommandBarExtensions<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<MiveNix.Toolkit.CommandBarExtensionsPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
+		public static Uno.Extensions.Markup.StyleBuilder<T> CommandBarExtensions<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<Uno.UI.Toolkit.CommandBarExtensionsPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
 		{
 			// The sub-builder wraps the parent builder instead of copying it, so the setters it
 			// adds end up in the parent style.
-			var subBuilder = new MiveNix.Toolkit.CommandBarExtensionsPropertyStyleBuilder<T>( builder );
+			var subBuilder = new Uno.UI.Toolkit.CommandBarExtensionsPropertyStyleBuilder<T>( builder );
 			// This runs synchronously. Nothing is deferred, so every setter is added before the
 			// method returns.
 			configureBuilder( subBuilder );
 			return builder;
 		}
 
-		public static Uno.Extensions.Markup.StyleBuilder<T> MenuFlyoutExtensions<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<MiveNix.Toolkit.MenuFlyoutExtensionsPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
+		public static Uno.Extensions.Markup.StyleBuilder<T> MenuFlyoutExtensions<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<Uno.UI.Toolkit.MenuFlyoutExtensionsPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
 		{
-			var subBuilder = new MiveNix.Toolkit.MenuFlyoutExtensionsPropertyStyleBuilder<T>( builder );
+			var subBuilder = new Uno.UI.Toolkit.MenuFlyoutExtensionsPropertyStyleBuilder<T>( builder );
 			configureBuilder( subBuilder );
 			return builder;
 		}
 
-		public static Uno.Extensions.Markup.StyleBuilder<T> MenuFlyoutItemExtensions<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<MiveNix.Toolkit.MenuFlyoutItemExtensionsPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
+		public static Uno.Extensions.Markup.StyleBuilder<T> MenuFlyoutItemExtensions<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<Uno.UI.Toolkit.MenuFlyoutItemExtensionsPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
 		{
-			var subBuilder = new MiveNix.Toolkit.MenuFlyoutItemExtensionsPropertyStyleBuilder<T>( builder );
+			var subBuilder = new Uno.UI.Toolkit.MenuFlyoutItemExtensionsPropertyStyleBuilder<T>( builder );
 			configureBuilder( subBuilder );
 			return builder;
 		}
 
-		public static Uno.Extensions.Markup.StyleBuilder<T> SplitViewExtensions<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<MiveNix.Toolkit.SplitViewExtensionsPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
+		public static Uno.Extensions.Markup.StyleBuilder<T> SplitViewExtensions<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<Uno.UI.Toolkit.SplitViewExtensionsPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
 		{
-			var subBuilder = new MiveNix.Toolkit.SplitViewExtensionsPropertyStyleBuilder<T>( builder );
+			var subBuilder = new Uno.UI.Toolkit.SplitViewExtensionsPropertyStyleBuilder<T>( builder );
 			configureBuilder( subBuilder );
 			return builder;
 		}
 
-		public static Uno.Extensions.Markup.StyleBuilder<T> UIElementExtensions<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<MiveNix.Toolkit.UIElementExtensionsPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
+		public static Uno.Extensions.Markup.StyleBuilder<T> UIElementExtensions<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<Uno.UI.Toolkit.UIElementExtensionsPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
 		{
-			var subBuilder = new MiveNix.Toolkit.UIElementExtensionsPropertyStyleBuilder<T>( builder );
+			var subBuilder = new Uno.UI.Toolkit.UIElementExtensionsPropertyStyleBuilder<T>( builder );
 			configureBuilder( subBuilder );
 			return builder;
 		}
 
-		public static Uno.Extensions.Markup.StyleBuilder<T> VisibleBoundsPadding<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<MiveNix.Toolkit.VisibleBoundsPaddingPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
+		public static Uno.Extensions.Markup.StyleBuilder<T> VisibleBoundsPadding<T>(this Uno.Extensions.Markup.StyleBuilder<T> builder, global::System.Action<Uno.UI.Toolkit.VisibleBoundsPaddingPropertyStyleBuilder<T>> configureBuilder) where T : global::Microsoft.UI.Xaml.DependencyObject
 		{
-			var subBuilder = new MiveNix.Toolkit.VisibleBoundsPaddingPropertyStyleBuilder<T>( builder );
+			var subBuilder = new Uno.UI.Toolkit.VisibleBoundsPaddingPropertyStyleBuilder<T>( builder );
 			configureBuilder( subBuilder );
 			return builder;
 		}
