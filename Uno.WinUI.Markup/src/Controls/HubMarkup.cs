@@ -4,7 +4,7 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Markup;
 using System.Runtime.CompilerServices;
-using RenderingA = System.Runtime.CompilerServices;
+using CompilerServices = System.Runtime.CompilerServices;
 using Uno.Extensions.Specialized;
 using Windows.Foundation.Collections;
 using System.Linq.Expressions;
