@@ -50,15 +50,15 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// The builder is obtained, configured and applied within this one call. Keep these
 			// three steps together and in this order.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<string>.Instance;
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<string>.Instance;
 			// The caller's configuration runs before SetBinding, so the settings it makes are in
 			// place when the binding is applied. A null configureProperty throws
 			// NullReferenceException here, before element is touched.
-			configureProperty(promise);
+			configureProperty(builder);
 			// The DependencyProperty field and the nameof text must name the same property.
 			// Pairing AccessKeyProperty with another property's name would bind one property while
 			// describing it as another. nameof keeps the text in step if the property is renamed.
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.AccessKeyProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.AccessKey));
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.AccessKeyProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.AccessKey));
 
 			return element;
 		}
@@ -133,9 +133,9 @@ namespace Microsoft.UI.Xaml.Documents
 			// Same builder flow as for AccessKey, typed to DependencyObject. This path makes no
 			// ResourceObserver.SetResourceParent call, so an owner that arrives through the
 			// binding is not linked to element by this method.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.DependencyObject>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.AccessKeyScopeOwnerProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.AccessKeyScopeOwner));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.DependencyObject>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.AccessKeyScopeOwnerProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.AccessKeyScopeOwner));
 
 			return element;
 		}
@@ -199,9 +199,9 @@ namespace Microsoft.UI.Xaml.Documents
 			// The builder's type argument must match the property's value type. The callback
 			// receives an IDependencyPropertyBuilder<bool>, so a source of another type needs the
 			// converter overload below.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<bool>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.AllowFocusOnInteractionProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.AllowFocusOnInteraction));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<bool>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.AllowFocusOnInteractionProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.AllowFocusOnInteraction));
 
 			return element;
 		}
@@ -267,9 +267,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Bound values must already be int. A double or em-fraction source has to go through
 			// the converter overload below.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<int>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.CharacterSpacingProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.CharacterSpacing));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<int>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.CharacterSpacingProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.CharacterSpacing));
 
 			return element;
 		}
@@ -332,9 +332,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Same bool builder flow as AllowFocusOnInteraction. Only the DependencyProperty field
 			// and the name passed to SetBinding differ, and those two must stay paired.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<bool>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.ExitDisplayModeOnAccessKeyInvokedProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.ExitDisplayModeOnAccessKeyInvoked));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<bool>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.ExitDisplayModeOnAccessKeyInvokedProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.ExitDisplayModeOnAccessKeyInvoked));
 
 			return element;
 		}
@@ -412,9 +412,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Bound values must be FontFamily instances, not names. A string source needs the
 			// converter overload, for example s => new FontFamily(s).
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Media.FontFamily>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.FontFamilyProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.FontFamily));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Media.FontFamily>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.FontFamilyProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.FontFamily));
 
 			return element;
 		}
@@ -479,9 +479,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// The builder is typed to double, so an int source needs the converter overload below
 			// even though int widens implicitly in ordinary C#.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<double>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.FontSizeProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.FontSize));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<double>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.FontSizeProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.FontSize));
 
 			return element;
 		}
@@ -545,9 +545,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Bound values must be FontStretch. A numeric or string source needs the converter
 			// overload below.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.UI.Text.FontStretch>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.FontStretchProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.FontStretch));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.UI.Text.FontStretch>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.FontStretchProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.FontStretch));
 
 			return element;
 		}
@@ -604,9 +604,9 @@ namespace Microsoft.UI.Xaml.Documents
 		[global::Uno.Extensions.Markup.Internals.MarkupExtension, global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
 		public static T FontStyle<T>(this T element, global::System.Action<IDependencyPropertyBuilder<global::Windows.UI.Text.FontStyle>> configureProperty) where T : global::Microsoft.UI.Xaml.Documents.TextElement
 		{
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.UI.Text.FontStyle>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.FontStyleProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.FontStyle));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.UI.Text.FontStyle>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.FontStyleProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.FontStyle));
 
 			return element;
 		}
@@ -671,9 +671,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Bound values must be the FontWeight struct. A raw number from the source needs the
 			// converter overload to be wrapped first.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.UI.Text.FontWeight>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.FontWeight));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.UI.Text.FontWeight>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.FontWeight));
 
 			return element;
 		}
@@ -769,9 +769,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Bound brushes go through the builder flow only. Unlike the direct Brush setter, no
 			// ResourceObserver link is made for them in this method.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Media.Brush>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.ForegroundProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.Foreground));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Media.Brush>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.ForegroundProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.Foreground));
 
 			return element;
 		}
@@ -836,9 +836,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Same bool builder flow as the other flags. The field and the nameof text must both
 			// refer to IsAccessKeyScope.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<bool>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.IsAccessKeyScopeProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.IsAccessKeyScope));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<bool>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.IsAccessKeyScopeProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.IsAccessKeyScope));
 
 			return element;
 		}
@@ -902,9 +902,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Bound values must be bool. A stored preference of another type needs the converter
 			// overload below.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<bool>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.IsTextScaleFactorEnabledProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.IsTextScaleFactorEnabled));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<bool>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.IsTextScaleFactorEnabledProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.IsTextScaleFactorEnabled));
 
 			return element;
 		}
@@ -968,9 +968,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Bound offsets must be double. An int source needs the converter overload, for
 			// example i => (double)i.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<double>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipHorizontalOffsetProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipHorizontalOffset));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<double>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipHorizontalOffsetProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipHorizontalOffset));
 
 			return element;
 		}
@@ -1034,9 +1034,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Bound values must be KeyTipPlacementMode. A string or number source needs the
 			// converter overload below.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Input.KeyTipPlacementMode>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipPlacementModeProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipPlacementMode));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Microsoft.UI.Xaml.Input.KeyTipPlacementMode>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipPlacementModeProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipPlacementMode));
 
 			return element;
 		}
@@ -1100,9 +1100,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Same double builder flow as KeyTipHorizontalOffset, but with the vertical property
 			// field and name. Keep the two paired correctly when editing.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<double>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipVerticalOffsetProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipVerticalOffset));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<double>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipVerticalOffsetProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.KeyTipVerticalOffset));
 
 			return element;
 		}
@@ -1166,9 +1166,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Bound values must already be tag strings. Other source types need the converter
 			// overload below.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<string>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.LanguageProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.Language));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<string>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.LanguageProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.Language));
 
 			return element;
 		}
@@ -1232,9 +1232,9 @@ namespace Microsoft.UI.Xaml.Documents
 		{
 			// Bound values must be TextDecorations. A bool or other source needs the converter
 			// overload below to choose the flags.
-			var promise = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.UI.Text.TextDecorations>.Instance;
-			configureProperty(promise);
-			promise.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.TextDecorationsProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.TextDecorations));
+			var builder = global::Uno.Extensions.Markup.DependencyPropertyBuilder<global::Windows.UI.Text.TextDecorations>.Instance;
+			configureProperty(builder);
+			builder.SetBinding(element, global::Microsoft.UI.Xaml.Documents.TextElement.TextDecorationsProperty, nameof(global::Microsoft.UI.Xaml.Documents.TextElement.TextDecorations));
 
 			return element;
 		}
