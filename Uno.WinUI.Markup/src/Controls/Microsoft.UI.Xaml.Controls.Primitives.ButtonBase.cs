@@ -86,9 +86,7 @@ namespace Microsoft.UI.Xaml.Controls
 		[MarkupExtension]
 		public static T ClickMode<T>(this T element, ClickMode clickMode) where T : Microsoft.UI.Xaml.Controls.Primitives.ButtonBase
 		{
-			// The cast is to the same enum type as the parameter and changes nothing; the value is
-			// assigned as given.
-			element.ClickMode = (Microsoft.UI.Xaml.Controls.ClickMode)clickMode;
+			element.ClickMode = clickMode;
 			return element;
 		}
 
@@ -170,7 +168,7 @@ namespace Microsoft.UI.Xaml.Controls
 		public static T Command<T>(this T element, System.Windows.Input.ICommand command) where T : Microsoft.UI.Xaml.Controls.Primitives.ButtonBase
 		{
 			// Assigning null is passed through as is, which leaves the button with no command.
-			element.Command = (System.Windows.Input.ICommand)command;
+			element.Command = command;
 			return element;
 		}
 
@@ -251,7 +249,7 @@ namespace Microsoft.UI.Xaml.Controls
 		{
 			// Any object, null included, is stored without a type check; the command receives it
 			// as its parameter.
-			element.CommandParameter = (object)commandParameter;
+			element.CommandParameter = commandParameter;
 			return element;
 		}
 

@@ -83,9 +83,7 @@ namespace Microsoft.UI.Xaml.Controls
 		[MarkupExtension]
 		public static T ColorChannel<T>(this T element, ColorPickerHsvChannel colorChannel) where T : Microsoft.UI.Xaml.Controls.Primitives.ColorPickerSlider
 		{
-			// The cast is to the same enum type as the parameter; the channel value is assigned
-			// unchanged.
-			element.ColorChannel = (Microsoft.UI.Xaml.Controls.ColorPickerHsvChannel)colorChannel;
+			element.ColorChannel = colorChannel;
 			return element;
 		}
 
