@@ -116,7 +116,7 @@ namespace Microsoft.UI.Xaml.Controls
 
             propertyBuilder.SetBinding((global::Microsoft.UI.Xaml.DependencyObject)element, global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, "Content");
 
-            return (T)element;
+            return element;
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace Microsoft.UI.Xaml.Controls
 
             propertyBuilder.SetBinding((global::Microsoft.UI.Xaml.DependencyObject)element, global::Microsoft.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "ContentTemplate");
 
-            return (T)element;
+            return element;
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace Microsoft.UI.Xaml.Controls
 
             propertyBuilder.SetBinding((global::Microsoft.UI.Xaml.DependencyObject)element, global::Microsoft.UI.Xaml.Controls.ContentControl.ContentTemplateSelectorProperty, "ContentTemplateSelector");
 
-            return (T)element;
+            return element;
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace Microsoft.UI.Xaml.Controls
 
             propertyBuilder.SetBinding((global::Microsoft.UI.Xaml.DependencyObject)element, global::Microsoft.UI.Xaml.Controls.ContentControl.ContentTransitionsProperty, "ContentTransitions");
 
-            return (T)element;
+            return element;
         }
 
         /// <summary>

@@ -95,7 +95,7 @@ namespace Microsoft.UI.Xaml.Controls
         [global::Uno.Extensions.Markup.Internals.MarkupExtension]
         [global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static T CacheSize<T, TSource>(this T element, global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null!) where T : global::Microsoft.UI.Xaml.Controls.Frame
-            => element.CacheSize(b => b.Binding(propertyBinding, (string)propertyBindingExpression));
+            => element.CacheSize(b => b.Binding(propertyBinding, propertyBindingExpression));
 
         /// <summary>
         /// convertDelegate maps each source value to the int that CacheSize receives. For example,
@@ -104,7 +104,7 @@ namespace Microsoft.UI.Xaml.Controls
         [global::Uno.Extensions.Markup.Internals.MarkupExtension]
         [global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static T CacheSize<T, TSource>(this T element, global::System.Func<TSource> propertyBinding, global::System.Func<TSource, int> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null!) where T : global::Microsoft.UI.Xaml.Controls.Frame
-            => element.CacheSize(b => b.Binding(propertyBinding, (string)propertyBindingExpression).Convert(convertDelegate));
+            => element.CacheSize(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 
         /// <summary>
         /// Same rules as BackStack. Entries are appended in order, nulls are skipped,
@@ -149,12 +149,12 @@ namespace Microsoft.UI.Xaml.Controls
         [global::Uno.Extensions.Markup.Internals.MarkupExtension]
         [global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static T IsNavigationStackEnabled<T, TSource>(this T element, global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null!) where T : global::Microsoft.UI.Xaml.Controls.Frame
-            => element.IsNavigationStackEnabled(b => b.Binding(propertyBinding, (string)propertyBindingExpression));
+            => element.IsNavigationStackEnabled(b => b.Binding(propertyBinding, propertyBindingExpression));
 
         [global::Uno.Extensions.Markup.Internals.MarkupExtension]
         [global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static T IsNavigationStackEnabled<T, TSource>(this T element, global::System.Func<TSource> propertyBinding, global::System.Func<TSource, bool> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null!) where T : global::Microsoft.UI.Xaml.Controls.Frame
-            => element.IsNavigationStackEnabled(b => b.Binding(propertyBinding, (string)propertyBindingExpression).Convert(convertDelegate));
+            => element.IsNavigationStackEnabled(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 
         /// <summary>
         /// The type is stored as it is given. Nothing here checks that it is a Page subtype or that
@@ -174,7 +174,7 @@ namespace Microsoft.UI.Xaml.Controls
         [global::Uno.Extensions.Markup.Internals.MarkupExtension]
         [global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static T SourcePageType<T, TSource>(this T element, global::System.Func<TSource> propertyBinding, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null!) where T : global::Microsoft.UI.Xaml.Controls.Frame
-            => element.SourcePageType(b => b.Binding(propertyBinding, (string)propertyBindingExpression));
+            => element.SourcePageType(b => b.Binding(propertyBinding, propertyBindingExpression));
 
         /// <summary>
         /// convertDelegate must yield the System.Type that SourcePageType receives, for example
@@ -183,7 +183,7 @@ namespace Microsoft.UI.Xaml.Controls
         [global::Uno.Extensions.Markup.Internals.MarkupExtension]
         [global::System.CodeDom.Compiler.GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static T SourcePageType<T, TSource>(this T element, global::System.Func<TSource> propertyBinding, global::System.Func<TSource, global::System.Type> convertDelegate, [global::System.Runtime.CompilerServices.CallerArgumentExpression("propertyBinding")] string propertyBindingExpression = null!) where T : global::Microsoft.UI.Xaml.Controls.Frame
-            => element.SourcePageType(b => b.Binding(propertyBinding, (string)propertyBindingExpression).Convert(convertDelegate));
+            => element.SourcePageType(b => b.Binding(propertyBinding, propertyBindingExpression).Convert(convertDelegate));
 
     }
 }

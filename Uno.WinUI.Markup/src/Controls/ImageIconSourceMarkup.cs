@@ -20,7 +20,7 @@ public static class ImageIconSourceMarkup
     {
         Uno.Extensions.Markup.ResourceObserver.SetResourceParent(imageSource, element);
         (element as Microsoft.UI.Xaml.Controls.ImageIconSource).ImageSource = imageSource;
-        return element as T;
+        return element;
     }
     [MarkupExtension]
     [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -54,7 +54,7 @@ public static class ImageIconSourceMarkup
 
         builder.SetBinding(element as DependencyObject, Microsoft.UI.Xaml.Controls.ImageIconSource.ImageSourceProperty, "ImageSource");
 
-        return element as T;
+        return element;
     }
     [MarkupExtension]
     [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

@@ -17,7 +17,7 @@ public static class InfoBadgeTemplateSettingsMarkup
     public static T IconElement<T>(this T element, Microsoft.UI.Xaml.Controls.IconElement iconElement) where T : Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings
     {
         (element as Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings).IconElement = iconElement;
-        return element as T;
+        return element;
     }
     [MarkupExtension]
     [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -29,7 +29,7 @@ public static class InfoBadgeTemplateSettingsMarkup
 
         builder.SetBinding(element as DependencyObject, Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings.IconElementProperty, "IconElement");
 
-        return element as T;
+        return element;
     }
     [MarkupExtension]
     [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -48,14 +48,14 @@ public static class InfoBadgeTemplateSettingsMarkup
     public static T InfoBadgeCornerRadius<T>(this T element, Microsoft.UI.Xaml.CornerRadius infoBadgeCornerRadius) where T : Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings
     {
         (element as Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings).InfoBadgeCornerRadius = infoBadgeCornerRadius;
-        return element as T;
+        return element;
     }
     [MarkupExtension]
     [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
     public static T InfoBadgeCornerRadius<T>(this T element, double uniformRadius) where T : Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings
     {
         (element as Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings).InfoBadgeCornerRadius = new Microsoft.UI.Xaml.CornerRadius(uniformRadius);
-        return element as T;
+        return element;
     }
     [MarkupExtension]
     [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -67,7 +67,7 @@ public static class InfoBadgeTemplateSettingsMarkup
 
         builder.SetBinding(element as DependencyObject, Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings.InfoBadgeCornerRadiusProperty, "InfoBadgeCornerRadius");
 
-        return element as T;
+        return element;
     }
     [MarkupExtension]
     [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -86,6 +86,6 @@ public static class InfoBadgeTemplateSettingsMarkup
     public static T InfoBadgeCornerRadius<T>(this T element, double topLeft, double topRight, double bottomRight, double bottomLeft) where T : Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings
     {
         (element as Microsoft.UI.Xaml.Controls.InfoBadgeTemplateSettings).InfoBadgeCornerRadius = new Microsoft.UI.Xaml.CornerRadius(topLeft, topRight, bottomRight, bottomLeft);
-        return element as T;
+        return element;
     }
 }

@@ -17,7 +17,7 @@ public static class InfoBarTemplateSettingsMarkup
     public static T IconElement<T>(this T element, Microsoft.UI.Xaml.Controls.IconElement iconElement) where T : Microsoft.UI.Xaml.Controls.InfoBarTemplateSettings
     {
         (element as Microsoft.UI.Xaml.Controls.InfoBarTemplateSettings).IconElement = iconElement;
-        return element as T;
+        return element;
     }
     [MarkupExtension]
     [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -29,7 +29,7 @@ public static class InfoBarTemplateSettingsMarkup
 
         builder.SetBinding(element as DependencyObject, Microsoft.UI.Xaml.Controls.InfoBarTemplateSettings.IconElementProperty, "IconElement");
 
-        return element as T;
+        return element;
     }
     [MarkupExtension]
     [GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]

@@ -20,7 +20,7 @@ public static class TimePickerFlyoutPresenterMarkup
 	[Uno.Extensions.Markup.Internals.MarkupExtension]
 	public static TimePickerFlyoutPresenter IsDefaultShadowEnabled(this TimePickerFlyoutPresenter element, bool isDefaultShadowEnabled)
 	{
-		((Microsoft.UI.Xaml.Controls.TimePickerFlyoutPresenter)element).IsDefaultShadowEnabled = isDefaultShadowEnabled;
+		element.IsDefaultShadowEnabled = isDefaultShadowEnabled;
 		return element;
 	}
 

@@ -56,7 +56,7 @@ namespace Microsoft.UI.Xaml.Media
             convert.SetBinding(element, PlaneProjection.CenterOfRotationXProperty, nameof(PlaneProjection.CenterOfRotationX));
             // Returns the element that was passed in, so chained calls keep working on the same
             // projection.
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace Microsoft.UI.Xaml.Media
             configureProperty(convert);
             // CenterOfRotationYProperty and its nameof string must stay paired.
             convert.SetBinding(element, PlaneProjection.CenterOfRotationYProperty, nameof(PlaneProjection.CenterOfRotationY));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -130,7 +130,7 @@ namespace Microsoft.UI.Xaml.Media
             configureProperty(convert);
             // The Z dependency property and its name are kept together, as for X and Y.
             convert.SetBinding(element, PlaneProjection.CenterOfRotationZProperty, nameof(PlaneProjection.CenterOfRotationZ));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -160,7 +160,7 @@ namespace Microsoft.UI.Xaml.Media
             // The configuration step must run before this binding call, because the binding is
             // applied from whatever the delegate recorded.
             convert.SetBinding(element, PlaneProjection.GlobalOffsetXProperty, nameof(PlaneProjection.GlobalOffsetX));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -184,7 +184,7 @@ namespace Microsoft.UI.Xaml.Media
             var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
             configureProperty(convert);
             convert.SetBinding(element, PlaneProjection.GlobalOffsetYProperty, nameof(PlaneProjection.GlobalOffsetY));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -208,7 +208,7 @@ namespace Microsoft.UI.Xaml.Media
             var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
             configureProperty(convert);
             convert.SetBinding(element, PlaneProjection.GlobalOffsetZProperty, nameof(PlaneProjection.GlobalOffsetZ));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -238,7 +238,7 @@ namespace Microsoft.UI.Xaml.Media
             // The pairing of LocalOffsetXProperty with its nameof string must match, or the
             // binding targets the wrong member name.
             convert.SetBinding(element, PlaneProjection.LocalOffsetXProperty, nameof(PlaneProjection.LocalOffsetX));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -262,7 +262,7 @@ namespace Microsoft.UI.Xaml.Media
             var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
             configureProperty(convert);
             convert.SetBinding(element, PlaneProjection.LocalOffsetYProperty, nameof(PlaneProjection.LocalOffsetY));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -286,7 +286,7 @@ namespace Microsoft.UI.Xaml.Media
             var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
             configureProperty(convert);
             convert.SetBinding(element, PlaneProjection.LocalOffsetZProperty, nameof(PlaneProjection.LocalOffsetZ));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -316,7 +316,7 @@ namespace Microsoft.UI.Xaml.Media
             configureProperty(convert);
             // The builder is configured first, then bound to RotationXProperty under its own name.
             convert.SetBinding(element, PlaneProjection.RotationXProperty, nameof(PlaneProjection.RotationX));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -346,7 +346,7 @@ namespace Microsoft.UI.Xaml.Media
             // The order is the same as for X: configure first, then bind RotationYProperty with a
             // matching name.
             convert.SetBinding(element, PlaneProjection.RotationYProperty, nameof(PlaneProjection.RotationY));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
@@ -372,7 +372,7 @@ namespace Microsoft.UI.Xaml.Media
             // RotationZProperty is bound under its own nameof string. Changing one without the
             // other breaks the pairing.
             convert.SetBinding(element, PlaneProjection.RotationZProperty, nameof(PlaneProjection.RotationZ));
-            return (global::Microsoft.UI.Xaml.Media.PlaneProjection)element;
+            return element;
         }
 
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
