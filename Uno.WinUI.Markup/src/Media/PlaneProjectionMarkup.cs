@@ -44,16 +44,16 @@ namespace Microsoft.UI.Xaml.Media
             // The builder comes from the static Instance member instead of being created here.
             // Whatever the configureProperty delegate records on it must be consumed by SetBinding
             // two lines below, before any other markup call obtains it again.
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
             // The delegate must run before SetBinding. Running it afterwards would apply a binding
             // with none of the source, path or converter the caller asked for. If
             // configureProperty is null, the call throws here, before the element is touched.
-            configureProperty(convert);
+            configureProperty(builder);
             // The dependency property and its name are passed together. Both must name the same
             // member, or the binding is registered under one name for a different property. Here
             // nameof keeps the string in step with CenterOfRotationX if that property is ever
             // renamed.
-            convert.SetBinding(element, PlaneProjection.CenterOfRotationXProperty, nameof(PlaneProjection.CenterOfRotationX));
+            builder.SetBinding(element, PlaneProjection.CenterOfRotationXProperty, nameof(PlaneProjection.CenterOfRotationX));
             // Returns the element that was passed in, so chained calls keep working on the same
             // projection.
             return element;
@@ -97,10 +97,10 @@ namespace Microsoft.UI.Xaml.Media
         {
             // The builder must be taken fresh for this property and configured before SetBinding,
             // as in the X overload.
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
             // CenterOfRotationYProperty and its nameof string must stay paired.
-            convert.SetBinding(element, PlaneProjection.CenterOfRotationYProperty, nameof(PlaneProjection.CenterOfRotationY));
+            builder.SetBinding(element, PlaneProjection.CenterOfRotationYProperty, nameof(PlaneProjection.CenterOfRotationY));
             return element;
         }
 
@@ -126,10 +126,10 @@ namespace Microsoft.UI.Xaml.Media
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static PlaneProjection CenterOfRotationZ(this PlaneProjection element, Action<IDependencyPropertyBuilder<global::System.Double>> configureProperty) 
         {
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
             // The Z dependency property and its name are kept together, as for X and Y.
-            convert.SetBinding(element, PlaneProjection.CenterOfRotationZProperty, nameof(PlaneProjection.CenterOfRotationZ));
+            builder.SetBinding(element, PlaneProjection.CenterOfRotationZProperty, nameof(PlaneProjection.CenterOfRotationZ));
             return element;
         }
 
@@ -155,11 +155,11 @@ namespace Microsoft.UI.Xaml.Media
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static PlaneProjection GlobalOffsetX(this PlaneProjection element, Action<IDependencyPropertyBuilder<global::System.Double>> configureProperty) 
         {
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
             // The configuration step must run before this binding call, because the binding is
             // applied from whatever the delegate recorded.
-            convert.SetBinding(element, PlaneProjection.GlobalOffsetXProperty, nameof(PlaneProjection.GlobalOffsetX));
+            builder.SetBinding(element, PlaneProjection.GlobalOffsetXProperty, nameof(PlaneProjection.GlobalOffsetX));
             return element;
         }
 
@@ -181,9 +181,9 @@ namespace Microsoft.UI.Xaml.Media
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static PlaneProjection GlobalOffsetY(this PlaneProjection element, Action<IDependencyPropertyBuilder<global::System.Double>> configureProperty) 
         {
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
-            convert.SetBinding(element, PlaneProjection.GlobalOffsetYProperty, nameof(PlaneProjection.GlobalOffsetY));
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
+            builder.SetBinding(element, PlaneProjection.GlobalOffsetYProperty, nameof(PlaneProjection.GlobalOffsetY));
             return element;
         }
 
@@ -205,9 +205,9 @@ namespace Microsoft.UI.Xaml.Media
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static PlaneProjection GlobalOffsetZ(this PlaneProjection element, Action<IDependencyPropertyBuilder<global::System.Double>> configureProperty) 
         {
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
-            convert.SetBinding(element, PlaneProjection.GlobalOffsetZProperty, nameof(PlaneProjection.GlobalOffsetZ));
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
+            builder.SetBinding(element, PlaneProjection.GlobalOffsetZProperty, nameof(PlaneProjection.GlobalOffsetZ));
             return element;
         }
 
@@ -233,11 +233,11 @@ namespace Microsoft.UI.Xaml.Media
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static PlaneProjection LocalOffsetX(this PlaneProjection element, Action<IDependencyPropertyBuilder<global::System.Double>> configureProperty) 
         {
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
             // The pairing of LocalOffsetXProperty with its nameof string must match, or the
             // binding targets the wrong member name.
-            convert.SetBinding(element, PlaneProjection.LocalOffsetXProperty, nameof(PlaneProjection.LocalOffsetX));
+            builder.SetBinding(element, PlaneProjection.LocalOffsetXProperty, nameof(PlaneProjection.LocalOffsetX));
             return element;
         }
 
@@ -259,9 +259,9 @@ namespace Microsoft.UI.Xaml.Media
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static PlaneProjection LocalOffsetY(this PlaneProjection element, Action<IDependencyPropertyBuilder<global::System.Double>> configureProperty) 
         {
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
-            convert.SetBinding(element, PlaneProjection.LocalOffsetYProperty, nameof(PlaneProjection.LocalOffsetY));
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
+            builder.SetBinding(element, PlaneProjection.LocalOffsetYProperty, nameof(PlaneProjection.LocalOffsetY));
             return element;
         }
 
@@ -283,9 +283,9 @@ namespace Microsoft.UI.Xaml.Media
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static PlaneProjection LocalOffsetZ(this PlaneProjection element, Action<IDependencyPropertyBuilder<global::System.Double>> configureProperty) 
         {
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
-            convert.SetBinding(element, PlaneProjection.LocalOffsetZProperty, nameof(PlaneProjection.LocalOffsetZ));
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
+            builder.SetBinding(element, PlaneProjection.LocalOffsetZProperty, nameof(PlaneProjection.LocalOffsetZ));
             return element;
         }
 
@@ -312,10 +312,10 @@ namespace Microsoft.UI.Xaml.Media
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static PlaneProjection RotationX(this PlaneProjection element, Action<IDependencyPropertyBuilder<global::System.Double>> configureProperty) 
         {
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
             // The builder is configured first, then bound to RotationXProperty under its own name.
-            convert.SetBinding(element, PlaneProjection.RotationXProperty, nameof(PlaneProjection.RotationX));
+            builder.SetBinding(element, PlaneProjection.RotationXProperty, nameof(PlaneProjection.RotationX));
             return element;
         }
 
@@ -341,11 +341,11 @@ namespace Microsoft.UI.Xaml.Media
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static PlaneProjection RotationY(this PlaneProjection element, Action<IDependencyPropertyBuilder<global::System.Double>> configureProperty) 
         {
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
             // The order is the same as for X: configure first, then bind RotationYProperty with a
             // matching name.
-            convert.SetBinding(element, PlaneProjection.RotationYProperty, nameof(PlaneProjection.RotationY));
+            builder.SetBinding(element, PlaneProjection.RotationYProperty, nameof(PlaneProjection.RotationY));
             return element;
         }
 
@@ -367,11 +367,11 @@ namespace Microsoft.UI.Xaml.Media
         [MarkupExtension, GeneratedCode("Uno.Extensions.Markup", "5.3.12+Branch.release-stable-5.3.Sha.8796e4b1b7c973c72cae73aad9e058afc094b0b4.8796e4b1b7c973c72cae73aad9e058afc094b0b4")]
         public static PlaneProjection RotationZ(this PlaneProjection element, Action<IDependencyPropertyBuilder<global::System.Double>> configureProperty) 
         {
-            var convert = DependencyPropertyBuilder<global::System.Double>.Instance;
-            configureProperty(convert);
+            var builder = DependencyPropertyBuilder<global::System.Double>.Instance;
+            configureProperty(builder);
             // RotationZProperty is bound under its own nameof string. Changing one without the
             // other breaks the pairing.
-            convert.SetBinding(element, PlaneProjection.RotationZProperty, nameof(PlaneProjection.RotationZ));
+            builder.SetBinding(element, PlaneProjection.RotationZProperty, nameof(PlaneProjection.RotationZ));
             return element;
         }
 
