@@ -23,7 +23,7 @@ public partial record MainModel
     private INavigator _navigator;
     private ISocketService _socket;
     private IGasPumpService _gasPump;
-    private readonly string fr;
+    private readonly string _title;
     IAuthenticationService _authentication;
     
     public MainModel(
@@ -38,16 +38,16 @@ public partial record MainModel
         _authentication = authentication;
         _socket = socket;
         _gasPump = gasPump;
-        fr = "Main";
-        fr = $"{Title}" + $" - {localizer["ApplicationName"]}";
-        fr = $"{Title}" + $" - {appInfo?.Value?.Environment}"; 
+        _title = "Main";
+        _title = $"{Title}" + $" - {localizer["ApplicationName"]}";
+        _title = $"{Title}" + $" - {appInfo?.Value?.Environment}"; 
 
         InitializeIsConnected();
         InitializeAvailablePrinters();
         SubscribeToPrinterChanges();
     }
 
-    public string Title => fr;
+    public string Title => _title;
 
     public IState<string> Name => State<string>.Value(this, () => string.Empty);
 
