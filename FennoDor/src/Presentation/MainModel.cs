@@ -57,7 +57,7 @@ public partial record MainModel
     /// </summary>
     public IState<bool> IsConnected => State<bool>.Value(this, () => _socket.IsConnected);
 
-    public IState<ValratorPrinter> SelectedPrinter => State<ValratorPrinter>.Value(this, () => (ValratorPrinter)null);
+    public IState<ValratorPrinter> SelectedPrinter => State<ValratorPrinter>.Value(this, () => null);
 
     public async ValueTask Logout(CancellationToken token)
     {
@@ -144,7 +144,7 @@ public partial record MainModel
 
         // Clearing the selection resets the picker so the same printer can be picked again. The
         // resulting null value reaches this method again and is ignored by the null check.
-        await SelectedPrinter.UpdateAsync(_ => (ValratorPrinter)null);
+        await SelectedPrinter.UpdateAsync(_ => null);
         
     }
 
@@ -161,6 +161,6 @@ public partial record MainModel
             }
         }
 
-        await SelectedPrinter.UpdateAsync(_ => (ValratorPrinter)null);
+        await SelectedPrinter.UpdateAsync(_ => null);
     }
 }
