@@ -162,13 +162,12 @@ public class EscPosPrinter
         {
             if (NativeMethods.StartDocPrinter(hPrinter, 1, dy))
             {
-                var document_array = document;
                 int written;
-                IntPtr pBytes = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(document_array.Length);
-                System.Runtime.InteropServices.Marshal.Copy(document_array, 0, pBytes, document_array.Length);
+                IntPtr pBytes = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(document.Length);
+                System.Runtime.InteropServices.Marshal.Copy(document, 0, pBytes, document.Length);
                 if (NativeMethods.StartPagePrinter(hPrinter))
                 {
-                    NativeMethods.WritePrinter(hPrinter, pBytes, document_array.Length, out written);
+                    NativeMethods.WritePrinter(hPrinter, pBytes, document.Length, out written);
                     NativeMethods.EndPagePrinter(hPrinter);
                 }
                 else
