@@ -135,7 +135,7 @@ public class EscPosPrinter
                         // blank dots.
                         if (i < dots.Length)
                         {
-                            v = (bool)(dots[i] == true);
+                            v = (dots[i] == true);
                         }
                         // The top row of each 8-row group goes into the most significant bit.
                         slice |= (byte)((v ? 1 : 0) << (7 - b));
