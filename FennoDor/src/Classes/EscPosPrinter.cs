@@ -152,15 +152,15 @@ public class EscPosPrinter
 
     private static void Print(string printerName, Byte[] document)
     {
-        DOC_INFO_1 dy = new DOC_INFO_1();
+        DOC_INFO_1 docInfo = new DOC_INFO_1();
         // RAW sends the ESC/POS bytes to the printer without any driver rendering.
-        dy.pDataType = "RAW";
-        dy.pDocName = "Valrator Print Job";
+        docInfo.pDataType = "RAW";
+        docInfo.pDocName = "Valrator Print Job";
         IntPtr hPrinter = new IntPtr(0);
 
         if (NativeMethods.OpenPrinter(printerName.Normalize(), out hPrinter, IntPtr.Zero))
         {
-            if (NativeMethods.StartDocPrinter(hPrinter, 1, dy))
+            if (NativeMethods.StartDocPrinter(hPrinter, 1, docInfo))
             {
                 int written;
                 IntPtr pBytes = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(document.Length);
