@@ -87,11 +87,11 @@ public partial record LoginModel(
             await Navigator.NavigateViewModelAsync<MainModel>(this);
             return;
         }
-        catch (Exception e2)
+        catch (Exception e)
         {
             await Dispatcher.ExecuteAsync(async ct =>
             {
-                await ErrorMessage.SetAsync(e2.Message, ct);
+                await ErrorMessage.SetAsync(e.Message, ct);
             });
             return;
 
