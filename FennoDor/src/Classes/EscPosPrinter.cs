@@ -22,9 +22,9 @@ public class EscPosPrinter
         using (var stream = new MemoryStream(decoded))
         {
             img = System.Drawing.Image.FromStream(stream);
+            Print(printer, GetDocument(img));
         }
 
-        Print(printer, GetDocument(img));
         return true;
     }
     private static BitmapData GetBitmapData(Image image)
